@@ -1,0 +1,169 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace NameThatFile
+{
+    public partial class CategoriesEditor : Form
+    {
+
+        // declare variables to store names of file locations easily...
+        string strSaveLoadLocation;  // ...used by Load Categories Editor Form, and Schemes Editor Form, when both forms walk the disk looking for the Name That File Folder
+        /// <summary>
+        /// bTest gates the autosave in the text-changed handler, bTest0 gates the final save on
+        /// closing, and bMutexLock is raised only while a watcher event is being handled.
+        /// </summary>
+        bool bMutexLock , bTest , bTest0;                   // turns off notifications
+
+        public CategoriesEditor ()
+        {
+            InitializeComponent ();
+        }
+
+        private void CategoriesEditor_FormClosing ( object sender , FormClosingEventArgs e )
+        {
+            // Runs only after the form has loaded, because the load handler is what sets this
+            // flag.
+            if (bTest0 == true)
+            {
+                // Strips this exact marker line before the last save so it never reaches the
+                // categories file; any other text is saved unchanged.
+                rtbCategories.Text = rtbCategories.Text.Replace("--> Old category: *** New Category: lair dlair kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi\n", "");
+                IO.Save_Categories(rtbCategories.Lines);
+            }
+
+            // Detaching the owner lets the main form carry on once this editor has gone.
+            Owner = null;
+        }
+
+        private void btnEditorExit_Click ( object sender , EventArgs e )
+        {
+            this.Close ();
+        }
+
+        private void CategoriesEditor_Load ( object sender , EventArgs e )
+        {
+            // listen for changes in the "NTF" folder
+            fileSystemWatcher1.Created += new FileSystemEventHandler ( fileSystemWatcher1_Changed );
+            // Created, Changed and Deleted all go to one handler, so any of these events in the
+            // watched folder reloads the categories.
+            fileSystemWatcher1.Changed += new FileSystemEventHandler ( fileSystemWatcher1_Changed );
+            fileSystemWatcher1.Deleted += new FileSystemEventHandler ( fileSystemWatcher1_Changed );
+            fileSystemWatcher1.EnableRaisingEvents = true;
+            // Set only after the handlers are wired and before the text box is filled, so loading
+            // the lines below already counts as an edit and triggers a save.
+            bTest = bTest0 = true;
+
+            // load all the categories...
+            rtbCategories.Lines = Globals.strCategories;
+            // Shows which categories file was loaded, the same path the link handler checks.
+            pathTextBox.Text = MyGlobals.strLoadedCategories;
+            rtbCategories.BackColor = SystemColors.ControlLight;
+        }
+
+        // a little receiver to read global letter that needs to be toggled from here
+        private void fileSystemWatcher1_Changed ( object sender , FileSystemEventArgs e )
+        {
+            // Raised for the length of the reload.
+            bMutexLock = true;
+            labelCategoriesAutosaved.Visible = true;
+
+            // Puts the changed path in front of whatever the clipboard already holds, so each
+            // event adds one line at the top.
+            Clipboard.SetText ( e.FullPath + "\r\n" + Clipboard.GetText () );
+            // reload categories anyway
+            Globals.strCategories = IO.Load_Categories().Lines ;
+            // From now on the file that raised the event counts as the loaded categories file, so
+            // the next backup and the folder link use it.
+            MyGlobals.strLoadedCategories = e.FullPath;
+
+            // after events have developed, ensure write thread is released
+            bMutexLock = false;
+        }
+
+        private void IdleTimer_Tick ( object sender , EventArgs e )
+        {
+            labelCategoriesAutosaved.Visible = false;
+            rtbCategories.BackColor = SystemColors.ControlLight;
+            // Stops the timer so the autosave notice is hidden only once per start.
+            idleTimer.Stop ();
+        }
+
+        private void rtbCategories_TextChanged(object sender, EventArgs e)
+        {
+            if (bTest == true)
+            {
+                // Backs up the current file before it is overwritten, so every keystroke in the
+                // editor makes a backup and then a save.
+                IO.Backup_File(MyGlobals.strLoadedCategories);
+                IO.Save_Categories(rtbCategories.Lines);
+                // Keeps the shared category lines the same as the editor, so the main form sees
+                // the edits without reloading.
+                Globals.strCategories = rtbCategories.Lines;
+                bTest0 = true;
+            }
+        }
+
+        // Updated to use full path
+        private void rtbCategories_LinkClicked ( object sender , LinkClickedEventArgs e )
+        {
+            DialogBox mDialogBox = new DialogBox();
+            mDialogBox.Text = "Category Editor window - Opening folder";
+            mDialogBox.bBackOnly = true;
+
+            // if local not working, check for network
+            if (Directory.Exists(MyGlobals.strLoadedCategories))
+            {
+                // The folder is opened only when the loaded path exists as a directory; anything
+                // else takes the error branch.
+                mDialogBox.lblFolder.Text = MyGlobals.strLoadedCategories; // No action required, open at local.
+                mDialogBox.tbProgramBox.Text = "Opening Categories folder...";
+                mDialogBox.StartPosition = FormStartPosition.Manual;
+                // Centres the dialog on this editor, held at zero so it never opens off the top or
+                // left edge of the screen.
+                mDialogBox.Location = new Point(Math.Max(this.Location.X + this.Width / 2 - mDialogBox.Width / 2, 0), Math.Max(this.Location.Y + this.Height / 2 - mDialogBox.Height / 2, 0));
+                mDialogBox.ShowDialog(this);
+            }
+            else
+            {
+                showErrorDialog("Folder Not Found");
+            }
+        }
+
+        private void showErrorDialog(string sItem)
+        {
+            DialogBox mDialogBox = new DialogBox();
+            mDialogBox.Text = "Category Editor window";
+            // Only the "Folder Not Found" key shows anything; any other key builds the dialog and
+            // discards it.
+            switch (sItem)
+            {
+                case "Folder Not Found":
+                    {
+                        mDialogBox.bOKonly = true;
+                        mDialogBox.lblFolder.Text = "The folder link for this file cannot be found.";
+                        mDialogBox.tbProgramBox.Text = "The category file is loaded from, "
+                            + "\r\n" + "\r\n" + "\r\n"
+                            + "This path is probably on a NAS which is turned off or otherwise inaccessible, and there is no local path to jump to. " + "\r\n" + "\r\n" + "Check your Preferences/config page for this computer's Master Folder.";
+                        mDialogBox.StartPosition = FormStartPosition.Manual;
+                        mDialogBox.Location = new Point(Math.Max(this.Location.X + this.Width / 2 - mDialogBox.Width / 2, 0), Math.Max(this.Location.Y + this.Height / 2 - mDialogBox.Height / 2, 0));
+                        mDialogBox.tbProgramBox.ForeColor = Color.Red;
+                        mDialogBox.tbProgramBox.BackColor = SystemColors.ControlLightLight;
+                        mDialogBox.lblFolder.ForeColor = Color.Red;
+                        mDialogBox.lblFolder.BackColor = SystemColors.ControlLightLight;
+                        mDialogBox.ShowDialog(this);
+                        break;
+                    }
+
+            }
+        }
+
+        private void btnExitSchemeEdit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
