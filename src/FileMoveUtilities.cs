@@ -98,6 +98,86 @@ namespace NameThatFile {
       return newFilePath;
     }
     /// <summary>
+    /// Maps a filesort (SFOrderData: at 0 to 6 the subfolder, if any, of Part 1 to 6 and Year, at
+    /// 7 to 12 the delete-from-filename flag of Part 1 to 6) onto the five subfolder levels: the
+    /// part each level takes, its index as GetSubfolderIndex gives it, and its delete flag.
+    /// </summary>
+    public static void SubfolderOrder(string[] SFOrderData, string[] subfoldersSelected, int[] subFolderSelectedIndex, bool[] chbDelFrFnameChecked) {
+      string[] subfolders = new String[] { "Subfolder 1", "Subfolder 2", "Subfolder 3", "Subfolder 4", "Subfolder 5" };
+      string[] fileparts = new String[] { "Part 1", "Part 2", "Part 3", "Part 4", "Part 5", "Part 6", "Year" };
+      for (int i = 0; i < 5; i++) {
+        subFolderSelectedIndex[i] = 0;
+        subfoldersSelected[i] = "";
+        chbDelFrFnameChecked[i] = false;
+      }
+      for (int i = 0; i < 5; i++) {
+        for(int k= 0; k < 7; k++) {
+          if(SFOrderData[k] == subfolders[i]) {
+            subfoldersSelected[i] = fileparts[k];
+            subFolderSelectedIndex[i] = GetSubfolderIndex(fileparts[k]);
+            // Year (k = 6) has no delete flag, so the k < 6 test keeps the read inside
+            // 7 to 12.
+            if(k < 6 && SFOrderData[k+7] == "true")
+            chbDelFrFnameChecked[i] = true;
+          }
+        }
+      }
+    }
+    /// <summary>
+    /// Returns the destination file path for a finished file name: the destination folder, the
+    /// subfolders that SubfolderOrder gave, and the name's remaining parts. It can return an
+    /// empty string if the selected subfolders do not match the filename parts.
+    /// </summary>
+    public static String GenerateFilePath(string filename, string ext, string destFolder, string[] subfoldersSelected, int[] subFolderSelectedIndex, bool[] chbDelFrFnameChecked) {
+      string path = "";
+      bool filenamePart = false;
+
+      string[] parts;
+
+      bool foundDelimiter;
+      splitFilename(filename, out parts, out foundDelimiter);
+      String subfolders = "";
+      // Each of the five subfolder slots takes the filename part its index maps to; the -2
+      // offset turns the scheme index (3 to 8) into the position within parts.
+      for (int i = 0; i < 5; i++) {
+        if (subfoldersSelected[i] != "")
+          subfolders = subfolders + @"\" + parts[subFolderSelectedIndex[i] -2];
+      }
+
+      // Indexes 3 to 8 are the six filename parts; a part is left out of the name only when
+      // it is used as a subfolder and that subfolder level's delete flag is set.
+      for (int i = 3; i < 9; i++) {
+        filenamePart = false;
+        for (int k = 0; k < 5; k++) {
+          if (subFolderSelectedIndex[k] == i && chbDelFrFnameChecked[k])
+            filenamePart = true;
+        }
+
+        //if part is not a subfolder and is not to be deleted then add it to the filename
+        if (!filenamePart && parts[i-2] != "") {
+          path = path + "_" + parts[i - 2];
+          filenamePart = false;
+        }
+      }
+
+      if (path != "") {
+        // Drops the leading "_" added before the first part, e.g. "_A_B" becomes "A_B".
+        path = path.Remove(0, 1);
+        string fullpath = "";
+        string lastChar = destFolder.Substring(destFolder.Length - 1);
+        string folderPathMinusLastChar = destFolder.Remove(destFolder.Length - 1);
+        // A trailing backslash on the destination root is removed so the joined path does
+        // not contain a doubled separator.
+        if (lastChar == @"\")
+          fullpath = folderPathMinusLastChar + subfolders + @"\" + path + ext;
+        else
+          fullpath = destFolder + subfolders + @"\" + path + ext;
+
+        return fullpath;
+      } else
+        return "";
+    }
+    /// <summary>
     /// These numbers must match the index layout that splitFilename returns.
     /// </summary>
     public static int GetSubfolderIndex(string subFolder) {                 // Returns an index value of 2 to 8 depending on the subfolder, otherwise 0

@@ -442,65 +442,8 @@ namespace NameThatFile
         // can return an empty string if the selected subfolders from the TV file organizing scheme do not match the filename parts
         private String GenerateFilePath()
         {
-            string path = "";
-            bool filenamePart = false;
-
-            string[] parts;
-
-            bool foundDelimiter;
-            FileMoveUtilities.splitFilename(tbNewFilename.Text, out parts, out foundDelimiter);
-            String subfolders = "";
-            // Each of the five subfolder slots takes the filename part its index maps to; the -2
-            // offset turns the scheme index (3 to 8) into the position within parts.
-            for (int i = 0; i < 5; i++)
-            {
-                if (subfoldersSelected[i] != "")
-                    subfolders = subfolders + @"\" + parts[subFolderSelectedIndex[i] -2];
-            }
- 
-            // Indexes 3 to 8 are the six filename parts; a part is left out of the name only when
-            // it is used as a subfolder and its delete flag, at currentSFOrderData[k+8], is
-            // "true".
-            for (int i = 3; i < 9; i++)
-            {
-                filenamePart = false;
-                for (int k = 0; k < 5; k++)
-                {
-                    if (subFolderSelectedIndex[k] == i && currentSFOrderData[k+8] == "true")
-                        filenamePart = true;
-                }
-
-                //if part is not a subfolder and is not to be deleted then add it to the filename
-                if (!filenamePart && parts[i-2] != "")
-                {
-                    path = path + "_" + parts[i - 2];
-                    filenamePart = false;
-                }
-            }
-
-            string ext = Path.GetExtension(tbCurrentFileName.Text);
-
-            if (path != "")
-            {
-                // Drops the leading "_" added before the first part, e.g. "_A_B" becomes "A_B".
-                path = path.Remove(0, 1);
-                string fullpath = "";
-                string lastChar = CurrentStartDestFolder.Substring(CurrentStartDestFolder.Length - 1);
-                string folderPathMinusLastChar = CurrentStartDestFolder.Remove(CurrentStartDestFolder.Length - 1);
-                // A trailing backslash on the destination root is removed so the joined path does
-                // not contain a doubled separator.
-                if (lastChar == @"\")
-                    fullpath = folderPathMinusLastChar + subfolders + @"\" + path + ext;
-                else
-                
-                    fullpath = CurrentStartDestFolder + subfolders + @"\" + path + ext;
-
-                return fullpath;
-
-            }
-            else
-                return "";
-
+            return FileMoveUtilities.GenerateFilePath(tbNewFilename.Text, Path.GetExtension(tbCurrentFileName.Text), CurrentStartDestFolder,
+                subfoldersSelected, subFolderSelectedIndex, chbDelFrFnameChecked);
         }
 
         // checks that the file can be opened exclusively, offering a retry if it is missing or in use
@@ -781,28 +724,7 @@ namespace NameThatFile
             // SFOrderData holds, at 0 to 6, which subfolder (if any) each of Part 1 to 6 and Year
             // is placed in, at 7 to 12 the delete-from-filename flag for Part 1 to 6, and at 13
             // the destination folder.
-            string[] subfolders = new String[] { "Subfolder 1", "Subfolder 2", "Subfolder 3", "Subfolder 4", "Subfolder 5" };
-            string[] fileparts = new String[] { "Part 1", "Part 2", "Part 3", "Part 4", "Part 5", "Part 6", "Year" };
-            for (int i = 0; i < 5; i++)
-            {
-                subFolderSelectedIndex[i] = 0;
-                subfoldersSelected[i] = "";
-            }
-            for (int i = 0; i < 5; i++)
-            {
-                for(int k= 0; k < 7; k++)
-                {
-                    if(SFOrderData[k] == subfolders[i])
-                    {
-                        subfoldersSelected[i] = fileparts[k];
-                        subFolderSelectedIndex[i] = FileMoveUtilities.GetSubfolderIndex(fileparts[k]);
-                        // Year (k = 6) has no delete flag, so the k < 6 test keeps the read inside
-                        // 7 to 12.
-                        if(k < 6 && SFOrderData[k+7] == "true")
-                        chbDelFrFnameChecked[i] = true;
-                    }
-                }
-            }
+            FileMoveUtilities.SubfolderOrder(SFOrderData, subfoldersSelected, subFolderSelectedIndex, chbDelFrFnameChecked);
             cbDestDirectories.Text = SFOrderData[13];
         }
 
