@@ -50,7 +50,7 @@ namespace NameThatFile
                 return;
             }
 
-            if (tbLoadFilename.Text.ToLower() == "n_t_f_data.xml.xml")
+            if (tbLoadFilename.Text.ToLower() == "n_t_f_data.xml")
             {
                 MessageBox.Show("N_T_F_Data.xml can't be loaded", "N_T_F_Data.xml Selected");
                 return;
