@@ -32,7 +32,7 @@ namespace NameThatFile
                 // Strips this exact marker line before the last save so it never reaches the
                 // categories file; any other text is saved unchanged.
                 rtbCategories.Text = rtbCategories.Text.Replace("--> Old category: *** New Category: lair dlair kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi kiwi\n", "");
-                IO.Save_Categories(rtbCategories.Lines);
+                XMLDataFnctns.SaveCategoryLines(rtbCategories.Lines);
             }
 
             // Detaching the owner lets the main form carry on once this editor has gone.
@@ -58,9 +58,9 @@ namespace NameThatFile
             bTest = bTest0 = true;
 
             // load all the categories...
-            rtbCategories.Lines = Globals.strCategories;
+            rtbCategories.Lines = GlobalVariables.strCategories;
             // Shows which categories file was loaded, the same path the link handler checks.
-            pathTextBox.Text = MyGlobals.strLoadedCategories;
+            pathTextBox.Text = GlobalVariables.strLoadedCategories;
             rtbCategories.BackColor = SystemColors.ControlLight;
         }
 
@@ -75,10 +75,10 @@ namespace NameThatFile
             // event adds one line at the top.
             Clipboard.SetText ( e.FullPath + "\r\n" + Clipboard.GetText () );
             // reload categories anyway
-            Globals.strCategories = IO.Load_Categories().Lines ;
+            GlobalVariables.strCategories = XMLDataFnctns.CategoryLines() ;
             // From now on the file that raised the event counts as the loaded categories file, so
             // the next backup and the folder link use it.
-            MyGlobals.strLoadedCategories = e.FullPath;
+            GlobalVariables.strLoadedCategories = e.FullPath;
 
             // after events have developed, ensure write thread is released
             bMutexLock = false;
@@ -98,11 +98,11 @@ namespace NameThatFile
             {
                 // Backs up the current file before it is overwritten, so every keystroke in the
                 // editor makes a backup and then a save.
-                IO.Backup_File(MyGlobals.strLoadedCategories);
-                IO.Save_Categories(rtbCategories.Lines);
+                XMLDataFnctns.BackupFile(GlobalVariables.strLoadedCategories);
+                XMLDataFnctns.SaveCategoryLines(rtbCategories.Lines);
                 // Keeps the shared category lines the same as the editor, so the main form sees
                 // the edits without reloading.
-                Globals.strCategories = rtbCategories.Lines;
+                GlobalVariables.strCategories = rtbCategories.Lines;
                 bTest0 = true;
             }
         }
@@ -115,11 +115,11 @@ namespace NameThatFile
             mDialogBox.bBackOnly = true;
 
             // if local not working, check for network
-            if (Directory.Exists(MyGlobals.strLoadedCategories))
+            if (Directory.Exists(GlobalVariables.strLoadedCategories))
             {
                 // The folder is opened only when the loaded path exists as a directory; anything
                 // else takes the error branch.
-                mDialogBox.lblFolder.Text = MyGlobals.strLoadedCategories; // No action required, open at local.
+                mDialogBox.lblFolder.Text = GlobalVariables.strLoadedCategories; // No action required, open at local.
                 mDialogBox.tbProgramBox.Text = "Opening Categories folder...";
                 mDialogBox.StartPosition = FormStartPosition.Manual;
                 // Centres the dialog on this editor, held at zero so it never opens off the top or

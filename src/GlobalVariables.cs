@@ -435,6 +435,24 @@ namespace NameThatFile
             get { return _newFileCreated; }
             set { _newFileCreated = value; }
         }
+
+        /// <summary>
+        /// The categories editor's lines, one per entry (Category,Entry,Progression), and the
+        /// path of the loaded data file they come from.
+        /// </summary>
+        private static string[] _strCategories = new string[] { };
+        public static string[] strCategories
+        {
+            get { return _strCategories; }
+            set { _strCategories = value; }
+        }
+
+        private static string _strLoadedCategories = _pathDataXML;
+        public static string strLoadedCategories
+        {
+            get { return _strLoadedCategories; }
+            set { _strLoadedCategories = value; }
+        }
     }
 
 
