@@ -58,6 +58,7 @@ namespace NameThatFile
             bTest = bTest0 = true;
 
             // load all the categories...
+            GlobalVariables.strCategories = XMLDataFnctns.CategoryLines();
             rtbCategories.Lines = GlobalVariables.strCategories;
             // Shows which categories file was loaded, the same path the link handler checks.
             pathTextBox.Text = GlobalVariables.strLoadedCategories;

@@ -38,6 +38,7 @@ namespace NameThatFile
             this.tbProgramBox.ReadOnly = true;
             this.tbProgramBox.Size = new System.Drawing.Size(400, 120);
             this.tbProgramBox.TabIndex = 1;
+            this.tbProgramBox.TabStop = false;
             // 
             // btnBack
             // 

@@ -55,7 +55,12 @@ namespace NameThatFile
 		{
 			// The stamp has one-second resolution. Two backups in the same second get the same
 			// name, and the overwrite prompt catches the clash.
-			tbBackupFilename.Text = "N_T_F_Data_Backup_" + DateTime.Now.ToString("yyyy-MM-dd_HHmmss");
+			tbBackupFilename.Text = backupFilename();
+		}
+
+		internal static string backupFilename()
+		{
+			return "N_T_F_Data_Backup_" + DateTime.Now.ToString("yyyy-MM-dd_HHmmss");
 		}
 		//======================================================================
 
