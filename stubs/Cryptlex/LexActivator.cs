@@ -45,6 +45,10 @@ namespace Cryptlex
 
         public static int ActivateLicense() { return LexStatusCodes.LA_FAIL; }
 
+        public static int DeactivateLicense() { return LexStatusCodes.LA_FAIL; }
+
+        public static int ActivateTrial() { return LexStatusCodes.LA_FAIL; }
+
         public static int ActivateLicenseOffline(string filePath) { return LexStatusCodes.LA_FAIL; }
 
         public static void GenerateOfflineActivationRequest(string filePath)
