@@ -496,7 +496,7 @@ namespace NameThatFile
         }
 
 
-        // Fills list catPanelNo (1 to 4) with the category's entries after a blank item, " ->" on
+        // Fills list catPanelNo (1 to 4) with a set category's entries after a blank item, " ->" on
         // those with a progression, filtered by showType, and enables the flyout keys with entries
         private void PopulateLbEntries(string category, int catPanelNo)
         {
@@ -504,7 +504,7 @@ namespace NameThatFile
             tbAutocomplete[] tbEntries = { tbEntryCat1, tbEntryCat2, tbEntryCat3, tbEntryCat4 };
             Panel[] panels = { panel1, panel2, panel3, panel4 };
             List<string> allEntries = new List<string>();
-            List<string> entries = new List<string> { "" };
+            List<string> entries = category == "" ? new List<string>() : new List<string> { "" };
 
             foreach (XElement elem in XMLDataFnctns.CurrentCategoryEntries(category))
             {

@@ -61,7 +61,13 @@ namespace NameThatFile
             lbItems.Items.AddRange(items.ToArray());
             popup.Bounds = new Rectangle(Parent.PointToScreen(new Point(Left, Bottom)), new Size(Width, Math.Min(items.Count, 8) * lbItems.ItemHeight + 4));
             if (!popup.Visible)
+            {
+                // Where the list's window takes the focus anyway, it is taken back, caret kept
+                int caret = SelectionStart;
                 popup.Show(FindForm());
+                Focus();
+                Select(caret, 0);
+            }
         }
 
         private void HideItems()
