@@ -379,7 +379,7 @@ namespace NameThatFile
                         ConfirmBox cBox = new ConfirmBox("You must select an entry with a progression from",
                             "the previous list to change this category.",
                                 "If it is the last, choose a blank category to remove it.",
-                                "prevCatProgsScheme", "OK", "");
+                                "prevCatProgsSchemes", "OK", "");
                         cBox.Text = "Previous Category Progressions"; 
                         cBox.ShowDialog();
                     }
@@ -508,7 +508,7 @@ namespace NameThatFile
                         ConfirmBox cBox = new ConfirmBox("You must select an entry with a progression from",
                             "the previous list to change this category.",
                                 "If it is the last, choose a blank category to remove it.",
-                                "prevCatProgsScheme", "OK", "");
+                                "prevCatProgsSchemes", "OK", "");
                         cBox.Text = "Previous Category Progressions"; 
                         cBox.ShowDialog();
                     }
@@ -617,7 +617,7 @@ namespace NameThatFile
                         ConfirmBox cBox = new ConfirmBox("You must select an entry with a progression from",
                             "the previous list to change this category.",
                                 "If it is the last, choose a blank category to remove it.",
-                                "prevCatProgsScheme", "OK", "");
+                                "prevCatProgsSchemes", "OK", "");
                         cBox.Text = "Previous Category Progressions"; 
                         cBox.ShowDialog();
                     }
@@ -1692,7 +1692,7 @@ namespace NameThatFile
             }
             string[] preSaveSchemeData = currentSchemeData;
             extractSchemeData();
-            currentSchemeData = extractedSchemeData;
+            currentSchemeData = (string[])extractedSchemeData.Clone();
 
             bool isDifference = false;
             for (int i = 0; i < 35; i++)

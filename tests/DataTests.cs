@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace NameThatFile.Tests
@@ -17,6 +20,206 @@ namespace NameThatFile.Tests
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DemoData.xml"), path);
             Assert.True(XMLDataFnctns.redefineXMLdoc(path));
             return path;
+        }
+
+        /// <summary>
+        /// Runs act while a timer answers each modal box that opens: it clicks the first button
+        /// whose text is among the answers, or else closes the box. Gives the captions seen.
+        /// </summary>
+        internal static List<string> Answering(Action act, params string[] answers)
+        {
+            var seen = new List<Form>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !seen.Contains(f)).ToList())
+                {
+                    seen.Add(f);
+                    Button b = Buttons(f).FirstOrDefault(x => answers.Contains(x.Text.Replace("&", "")));
+                    if (b != null) b.PerformClick(); else f.Close();
+                }
+            };
+            timer.Start();
+            try { act(); } finally { timer.Dispose(); }
+            return seen.Select(f => f.Text).ToList();
+        }
+
+        static IEnumerable<Button> Buttons(Control c)
+        {
+            return c.Controls.OfType<Button>().Concat(c.Controls.Cast<Control>().SelectMany(Buttons));
+        }
+
+        static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// A user's click: a check box toggles, then Click is raised.
+        /// </summary>
+        static void Click(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The live data file holds the demonstrator data.
+        /// </summary>
+        static void MakeLiveFile()
+        {
+            Directory.CreateDirectory(GlobalVariables.pathFolderDataXML);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DemoData.xml"), GlobalVariables.pathDataXML, true);
+            Assert.True(XMLDataFnctns.redefineXMLdoc(GlobalVariables.pathDataXML));
+        }
+
+        [Fact]
+        public void SchemesFormSavesRenamesAndDeletesAScheme()
+        {
+            LoadDemoCopy();
+            Properties.Settings.Default.selectProgCatSchemes = false;
+            using (var form = new Schemes(""))
+            {
+                form.Show();
+                Find<ComboBox>(form, "cbSchmCat1").SelectedItem = "Client";
+                Find<ListBox>(form, "lbSchmCat1").SelectedItem = "Globex";
+                Find<ComboBox>(form, "cbSchmCat2").SelectedItem = "Department";
+                Find<ListBox>(form, "lbSchmCat2").SelectedItem = "Projects ->";
+                Assert.Equal("Project Documents", Find<ComboBox>(form, "cbSchmCat3").Text);
+                Assert.Contains("Globex", Find<Panel>(form, "panel1").Controls.Cast<Control>().Select(c => c.Text));
+
+                Find<ComboBox>(form, "cbScheme").Text = "Mine";
+                Assert.Equal(new[] { "Scheme Created" }, Answering(() => Find<Button>(form, "btnSaveScheme").PerformClick(), "OK"));
+                XMLDataFnctns.CurrentSchemeEntries("Mine", out string[] saved);
+                Assert.Equal(new[] { "Client", "Globex", "Department", "Projects", "Project Documents" }, saved.Take(5));
+
+                Find<ComboBox>(form, "cbScheme").Text = "Ours";
+                Find<TextBox>(form, "tbSchmNote").Text = "draft";
+                Assert.Equal(new[] { "Rename Scheme?", "Scheme Name Update" }, Answering(() => Find<Button>(form, "btnSaveScheme").PerformClick(), "Yes", "OK"));
+                Assert.DoesNotContain("Mine", XMLDataFnctns.Schemes());
+                XMLDataFnctns.CurrentSchemeEntries("Ours", out saved);
+                Assert.Equal("draft", saved[25]);
+
+                Answering(() => Find<Button>(form, "btnDeleteScheme").PerformClick(), "Yes");
+                Assert.DoesNotContain("Ours", XMLDataFnctns.Schemes());
+            }
+            Properties.Settings.Default.selectProgCatSchemes = true;
+        }
+
+        [Fact]
+        public void SchemesFormSavesFilesortAndKeepsAUsedDestinationFolder()
+        {
+            LoadDemoCopy();
+            string used = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            string spare = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            XMLDataFnctns.AddDirectoryEntry(used, "Dest", out string result);
+            XMLDataFnctns.AddDirectoryEntry(spare, "Dest", out result);
+            using (var form = new Schemes("Invoices"))
+            {
+                form.Show();
+                var dest = Find<ComboBox>(form, "cbDefDestDir");
+                dest.SelectedItem = used;
+                Find<ComboBox>(form, "cbFilenamePart2").SelectedItem = "Subfolder 3";
+                Answering(Find<Button>(form, "btnSaveScheme").PerformClick, "OK");
+                XMLDataFnctns.CurrentSchemeEntries("Invoices", out string[] saved);
+                Assert.Equal(new[] { "Subfolder 2", "Subfolder 3" }, saved.Skip(12).Take(2));
+                Assert.Equal(used, saved[34]);
+
+                Assert.Equal(new[] { "Directory Used" }, Answering(() => Click(Find<Button>(form, "btnClearDefDir")), "OK"));
+                dest.SelectedItem = spare;
+                Click(Find<Button>(form, "btnClearDefDir"));
+                Assert.Equal(new[] { "", used }, XMLDataFnctns.destDirectories());
+            }
+        }
+
+        [Fact]
+        public void PreferencesLoadAndSaveTheSettings()
+        {
+            LoadDemoCopy();
+            Properties.Settings.Default.finYearLastMonth = 6;
+            Properties.Settings.Default.saveChangedScheme = true;
+            Properties.Settings.Default.userType = "Single User";
+            using (var form = new Preferences())
+            {
+                form.Show();
+                Assert.Equal(5, Find<ComboBox>(form, "cbFinYearLastMonth").SelectedIndex);
+                Find<ComboBox>(form, "cbFinYearLastMonth").SelectedIndex = 2;
+                Click(Find<CheckBox>(form, "chbSaveChangedScheme"));
+                Click(Find<Button>(form, "btnRestBckupDir"));
+
+                Click(Find<CheckBox>(form, "chbSharedUser"));
+                Assert.Equal("Shared User", Properties.Settings.Default.userType);
+                Assert.Equal(new[] { "Load Shared Data File" }, Answering(form.Close, "OK"));
+                Click(Find<CheckBox>(form, "chbSingleUser"));
+                form.Close();
+            }
+            Properties.Settings.Default.Reload();
+            Assert.Equal(3, Properties.Settings.Default.finYearLastMonth);
+            Assert.False(Properties.Settings.Default.saveChangedScheme);
+            Assert.Equal(GlobalVariables.pathBackupXML, Properties.Settings.Default.backupDir);
+            Assert.Equal("Single User", Properties.Settings.Default.userType);
+            Properties.Settings.Default.finYearLastMonth = 6;
+            Properties.Settings.Default.saveChangedScheme = true;
+            Properties.Settings.Default.Save();
+        }
+
+        [Fact]
+        public void FileNewOffersABackupThenMakesAnEmptyDataFile()
+        {
+            MakeLiveFile();
+            using (var form = new XMLNew())
+            {
+                form.Show();
+                Assert.Equal(new[] { "Data File Backup" }, Answering(() => Find<Button>(form, "btnNewXML").PerformClick(), "Cancel"));
+            }
+            Assert.True(GlobalVariables.newFileCreated);
+            Assert.Equal(new[] { "" }, XMLDataFnctns.Categories());
+            Assert.Equal("NameThatFileData", System.Xml.Linq.XElement.Load(GlobalVariables.pathDataXML).Name);
+        }
+
+        [Fact]
+        public void FileLoadRefusesDemoDataAndTheLiveFileAndLoadsACopy()
+        {
+            MakeLiveFile();
+            string copy = LoadDemoCopy();
+            XMLDataFnctns.SaveScheme("Copied", "", new string[35], out string result);
+            XMLDataFnctns.redefineXMLdoc(GlobalVariables.pathDataXML);
+            using (var form = new XMLLoad())
+            {
+                form.Show();
+                Find<TextBox>(form, "tbLoadFilepath").Text = Path.GetDirectoryName(copy);
+                var name = Find<TextBox>(form, "tbLoadFilename");
+                name.Text = "DemoData.xml";
+                Assert.Equal(new[] { "DemoData.xml Selected" }, Answering(Find<Button>(form, "btnLoadXML").PerformClick, "OK"));
+                name.Text = "N_T_F_Data.xml";
+                Assert.Equal(new[] { "N_T_F_Data.xml Selected" }, Answering(Find<Button>(form, "btnLoadXML").PerformClick, "OK"));
+                Assert.False(GlobalVariables.fileLoaded);
+
+                name.Text = Path.GetFileName(copy);
+                typeof(XMLLoad).GetField("LoadFilepathXML", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, copy);
+                Answering(Find<Button>(form, "btnLoadXML").PerformClick, "Cancel");
+            }
+            Assert.True(GlobalVariables.fileLoaded);
+            Assert.Contains("Copied", XMLDataFnctns.Schemes());
+            Assert.Equal(File.ReadAllText(copy), File.ReadAllText(GlobalVariables.pathDataXML));
+        }
+
+        [Fact]
+        public void FileBackupRefusesABadNameAndWritesATimestampedCopy()
+        {
+            MakeLiveFile();
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            Properties.Settings.Default.backupDir = dir;
+            using (var form = new XMLBackup())
+            {
+                form.Show();
+                var name = Find<TextBox>(form, "tbBackupFilename");
+                string stamped = name.Text;
+                Assert.Equal(new[] { "Non valid Entry" }, Answering(() => name.Text = "bad:name", "OK"));
+                Assert.Equal(stamped, name.Text);
+                Answering(Find<Button>(form, "btnBackupXML").PerformClick, "OK");
+                Assert.True(XMLBackup.result);
+                Assert.Equal(File.ReadAllText(GlobalVariables.pathDataXML), File.ReadAllText(Path.Combine(dir, stamped + ".xml")));
+            }
         }
 
         [Fact]
@@ -41,8 +244,8 @@ namespace NameThatFile.Tests
         {
             LoadDemoCopy();
             Assert.Equal("", XMLDataFnctns.Categories().First());
-            Assert.Equal("Acme Projects", XMLDataFnctns.GetProgression("Client", "Acme"));
-            Assert.Equal("", XMLDataFnctns.GetProgression("Client", "Globex"));
+            Assert.Equal("Project Documents", XMLDataFnctns.GetProgression("Department", "Projects"));
+            Assert.Equal("", XMLDataFnctns.GetProgression("Client", "Acme"));
 
             XMLDataFnctns.AddCatEntry("Globex", "", "Client", out bool exists);
             Assert.True(exists);
