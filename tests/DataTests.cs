@@ -28,6 +28,15 @@ namespace NameThatFile.Tests
         /// </summary>
         internal static List<string> Answering(Action act, params string[] answers)
         {
+            return Answering(act, f =>
+            {
+                Button b = Buttons(f).FirstOrDefault(x => answers.Contains(x.Text.Replace("&", "")));
+                if (b != null) b.PerformClick(); else f.Close();
+            });
+        }
+
+        internal static List<string> Answering(Action act, Action<Form> answer)
+        {
             var seen = new List<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -35,8 +44,7 @@ namespace NameThatFile.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !seen.Contains(f)).ToList())
                 {
                     seen.Add(f);
-                    Button b = Buttons(f).FirstOrDefault(x => answers.Contains(x.Text.Replace("&", "")));
-                    if (b != null) b.PerformClick(); else f.Close();
+                    answer(f);
                 }
             };
             timer.Start();
@@ -87,10 +95,17 @@ namespace NameThatFile.Tests
                 Assert.Equal("Project Documents", Find<ComboBox>(form, "cbSchmCat3").Text);
                 Assert.Contains("Globex", Find<Panel>(form, "panel1").Controls.Cast<Control>().Select(c => c.Text));
 
+                Answering(() => Click(Find<Button>(form, "btnPre1")), f =>
+                {
+                    Find<ComboBox>(f, "cbCatPreCat").SelectedItem = "Client";
+                    Find<ListBox>(f, "lbCat").SelectedItem = "Acme";
+                    Find<Button>(f, "btnRecord").PerformClick();
+                });
                 Find<ComboBox>(form, "cbScheme").Text = "Mine";
                 Assert.Equal(new[] { "Scheme Created" }, Answering(() => Find<Button>(form, "btnSaveScheme").PerformClick(), "OK"));
                 XMLDataFnctns.CurrentSchemeEntries("Mine", out string[] saved);
                 Assert.Equal(new[] { "Client", "Globex", "Department", "Projects", "Project Documents" }, saved.Take(5));
+                Assert.Equal(new[] { "Client", "Acme" }, saved.Skip(26).Take(2));
 
                 Find<ComboBox>(form, "cbScheme").Text = "Ours";
                 Find<TextBox>(form, "tbSchmNote").Text = "draft";
@@ -118,10 +133,10 @@ namespace NameThatFile.Tests
                 form.Show();
                 var dest = Find<ComboBox>(form, "cbDefDestDir");
                 dest.SelectedItem = used;
-                Find<ComboBox>(form, "cbFilenamePart2").SelectedItem = "Subfolder 3";
+                Find<ComboBox>(form, "cbFilenamePart3").SelectedItem = "Subfolder 3";
                 Answering(Find<Button>(form, "btnSaveScheme").PerformClick, "OK");
                 XMLDataFnctns.CurrentSchemeEntries("Invoices", out string[] saved);
-                Assert.Equal(new[] { "Subfolder 2", "Subfolder 3" }, saved.Skip(12).Take(2));
+                Assert.Equal(new[] { "", "Subfolder 2", "Subfolder 3" }, saved.Skip(12).Take(3));
                 Assert.Equal(used, saved[34]);
 
                 Assert.Equal(new[] { "Directory Used" }, Answering(() => Click(Find<Button>(form, "btnClearDefDir")), "OK"));
@@ -135,13 +150,16 @@ namespace NameThatFile.Tests
         public void PreferencesLoadAndSaveTheSettings()
         {
             LoadDemoCopy();
+            string shared = Path.Combine(Path.GetTempPath(), "N_T_F_Data_x.xml");
             Properties.Settings.Default.finYearLastMonth = 6;
             Properties.Settings.Default.saveChangedScheme = true;
-            Properties.Settings.Default.userType = "Single User";
+            Properties.Settings.Default.userType = "Shared Admin";
+            Properties.Settings.Default.SharedAdminBackupDataPath = shared;
             using (var form = new Preferences())
             {
                 form.Show();
                 Assert.Equal(5, Find<ComboBox>(form, "cbFinYearLastMonth").SelectedIndex);
+                Assert.Equal(shared, Find<TextBox>(form, "tbSharedBackupPath").Text);
                 Find<ComboBox>(form, "cbFinYearLastMonth").SelectedIndex = 2;
                 Click(Find<CheckBox>(form, "chbSaveChangedScheme"));
                 Click(Find<Button>(form, "btnRestBckupDir"));
@@ -150,6 +168,8 @@ namespace NameThatFile.Tests
                 Assert.Equal("Shared User", Properties.Settings.Default.userType);
                 Assert.Equal(new[] { "Load Shared Data File" }, Answering(form.Close, "OK"));
                 Click(Find<CheckBox>(form, "chbSingleUser"));
+                Assert.Equal("Shared Admin", Properties.Settings.Default.userType);
+                Click(Find<CheckBox>(form, "chbSharedAdmin"));
                 form.Close();
             }
             Properties.Settings.Default.Reload();
@@ -157,6 +177,7 @@ namespace NameThatFile.Tests
             Assert.False(Properties.Settings.Default.saveChangedScheme);
             Assert.Equal(GlobalVariables.pathBackupXML, Properties.Settings.Default.backupDir);
             Assert.Equal("Single User", Properties.Settings.Default.userType);
+            Assert.Equal("", Properties.Settings.Default.SharedAdminBackupDataPath);
             Properties.Settings.Default.finYearLastMonth = 6;
             Properties.Settings.Default.saveChangedScheme = true;
             Properties.Settings.Default.Save();
