@@ -23,6 +23,21 @@ namespace NameThatFile
             }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+
+            // The licence check runs before the main window. Without a valid licence or trial the
+            // Licensing form opens, and the status is read again from LexActivator when it closes.
+            Activation.CheckProductDatID();
+            Activation.checkStatus();
+            if (!GlobalVariables.validKey && !GlobalVariables.validTrial)
+            {
+                new Licensing().ShowDialog();
+                Activation.checkStatus();
+                GlobalVariables.appExitNeeded = !GlobalVariables.validKey && !GlobalVariables.validTrial;
+            }
+            if (GlobalVariables.appExitNeeded)
+            {
+                return;
+            }
             Application.Run(new Main());
         }
     }
