@@ -20,7 +20,6 @@ namespace NameThatFile
         bool[] currentEntriesSavedDB = new bool[4];
         // "all", "letterOnly" or "numbers": the filter PopulateLbEntries applies
         string showType = "all";
-        int catNoEnabled;
         bool noChangeFlag;
         // The name's parts, each non-empty one with its leading "_": categories at 2, 4, 6 and 8,
         // the note at 10, the date and number at the slots fNDNIndex gives their positions 0 to 7
@@ -712,7 +711,6 @@ namespace NameThatFile
 
             showType = "all";
             PopulateLbEntries(category, catIndex + 1);
-            catNoEnabled = category == "" ? catIndex : catIndex + 1;
             CatsEnable(category != "", catIndex);
             noChangeFlag = true;
             if (category != "" && category == currentCats[catIndex])
