@@ -833,36 +833,12 @@ namespace NameThatFile
             }
         }
 
-        // Fills list catPanelNo (1 to 4) with the category's entries after a blank item, " ->" on
-        // those with a progression, filtered by showType, and enables the flyout keys with entries
+        // Fills list catPanelNo (1 to 4) as PDFRead does, with the blank item also for no category
         private void PopulateLbEntries(string category, int catPanelNo)
         {
-            List<string> allEntries = new List<string>();
-            List<string> entries = new List<string> { "" };
-
-            foreach (XElement elem in XMLDataFnctns.CurrentCategoryEntries(category))
-            {
-                string name = elem.Element("Name").Value;
-                if (name == "")
-                    continue;
-                // The last category has no next one, so list 4 shows no progressions
-                if (elem.Element("Progression").Value != "" && catPanelNo != 4)
-                    name = name + " ->";
-                allEntries.Add(name);
-                if (showType == "all" || (showType == "letterOnly" && name.Substring(0, 1).ToLower() == currentAlphas[catPanelNo - 1])
-                    || (showType == "numbers" && Char.IsDigit(name[0])))
-                    entries.Add(name);
-            }
-            entries.Sort(new NaturalSortComparerList());
-            lbCats[catPanelNo - 1].Items.Clear();
-            lbCats[catPanelNo - 1].Items.AddRange(entries.ToArray());
-
-            foreach (Control key in alphaPanels[catPanelNo - 1].Controls)
-            {
-                if (key.Text != "Show All")
-                    key.Enabled = allEntries.Any(n => key.Text == "Nos." ? Char.IsDigit(n[0]) : n.StartsWith(key.Text, StringComparison.CurrentCultureIgnoreCase));
-            }
-            tbEntries[catPanelNo - 1].AutoCompleteList = allEntries;
+            PDFRead.FillEntryList(category, catPanelNo, showType, currentAlphas[catPanelNo - 1], lbCats[catPanelNo - 1], alphaPanels[catPanelNo - 1], tbEntries[catPanelNo - 1]);
+            if (category == "")
+                lbCats[catPanelNo - 1].Items.Add("");
         }
 
         private bool HasProgressionTag(string testString)
@@ -904,15 +880,7 @@ namespace NameThatFile
         // Joins the name's parts, a pre-category entry before its category, into tbFilename
         private void UpdateFilenameTextbox()
         {
-            string filename = "";
-            for (int i = 0; i < 13; i++)
-            {
-                if (i >= 2 && i <= 8 && i % 2 == 0 && preCatText[i / 2 - 1] != "")
-                    filename = filename + "_" + preCatText[i / 2 - 1];
-                filename = filename + fileNameDetails[i];
-            }
-            // Drops the "_" before the first part
-            tbFilename.Text = filename.StartsWith("_") ? filename.Substring(1) : filename;
+            tbFilename.Text = PDFRead.JoinFilename(fileNameDetails, preCatText);
         }
 
         // The trailing digit of a control's name, e.g. 3 for "tbEntryCat3"

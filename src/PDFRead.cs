@@ -503,6 +503,12 @@ namespace NameThatFile
             ListBox[] lbCats = { lbCat1, lbCat2, lbCat3, lbCat4 };
             tbAutocomplete[] tbEntries = { tbEntryCat1, tbEntryCat2, tbEntryCat3, tbEntryCat4 };
             Panel[] panels = { panel1, panel2, panel3, panel4 };
+            FillEntryList(category, catPanelNo, showType, currentAlphas[catPanelNo - 1], lbCats[catPanelNo - 1], panels[catPanelNo - 1], tbEntries[catPanelNo - 1]);
+        }
+
+        // The list, flyout keys and autocomplete of one category panel; Main fills its own the same way
+        internal static void FillEntryList(string category, int catPanelNo, string showType, string alpha, ListBox lbCat, Panel panel, tbAutocomplete tbEntry)
+        {
             List<string> allEntries = new List<string>();
             List<string> entries = category == "" ? new List<string>() : new List<string> { "" };
 
@@ -515,20 +521,20 @@ namespace NameThatFile
                 if (elem.Descendants("Progression").First().Value != "" && catPanelNo != 4)
                     name = name + " ->";
                 allEntries.Add(name);
-                if (showType == "all" || (showType == "letterOnly" && name.Substring(0, 1).ToLower() == currentAlphas[catPanelNo - 1])
+                if (showType == "all" || (showType == "letterOnly" && name.Substring(0, 1).ToLower() == alpha)
                     || (showType == "numbers" && Char.IsDigit(name[0])))
                     entries.Add(name);
             }
             entries.Sort(new NaturalSortComparerList());
-            lbCats[catPanelNo - 1].Items.Clear();
-            lbCats[catPanelNo - 1].Items.AddRange(entries.ToArray());
+            lbCat.Items.Clear();
+            lbCat.Items.AddRange(entries.ToArray());
 
-            foreach (Control key in panels[catPanelNo - 1].Controls)
+            foreach (Control key in panel.Controls)
             {
                 if (key.Text != "Show All")
                     key.Enabled = allEntries.Any(n => key.Text == "Nos." ? Char.IsDigit(n[0]) : n.StartsWith(key.Text, StringComparison.CurrentCultureIgnoreCase));
             }
-            tbEntries[catPanelNo - 1].AutoCompleteList = allEntries;
+            tbEntry.AutoCompleteList = allEntries;
         }
 
 
@@ -598,6 +604,13 @@ namespace NameThatFile
         // Joins the name's parts, a pre-category entry before its category, into tbNewFilename
         private void UpdateFilenameTextbox()
         {
+            tbNewFilename.Text = JoinFilename(fileNameDetails, preCatText);
+        }
+
+        // The 13 name slots joined, each pre-category entry before its category, without the
+        // leading "_"; Main builds its name the same way
+        internal static string JoinFilename(string[] fileNameDetails, string[] preCatText)
+        {
             string filename = "";
             for (int i = 0; i < 13; i++)
             {
@@ -605,8 +618,7 @@ namespace NameThatFile
                     filename = filename + "_" + preCatText[i / 2 - 1];
                 filename = filename + fileNameDetails[i];
             }
-            // Drops the "_" before the first part
-            tbNewFilename.Text = filename.StartsWith("_") ? filename.Substring(1) : filename;
+            return filename.StartsWith("_") ? filename.Substring(1) : filename;
         }
 
 

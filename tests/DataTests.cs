@@ -155,6 +155,7 @@ namespace NameThatFile.Tests
             Properties.Settings.Default.saveChangedScheme = true;
             Properties.Settings.Default.userType = "Shared Admin";
             Properties.Settings.Default.SharedAdminBackupDataPath = shared;
+            Properties.Settings.Default.SharedUserDataSource = "";
             using (var form = new Preferences())
             {
                 form.Show();
