@@ -103,6 +103,8 @@ namespace NameThatFile
                     reLoadSharedDataFile();
                 }
 
+                // "Don't show this again" may have been ticked
+                ResetFileSystemWatcher();
                 fileWatcherEventRaised = false;
             }
         }

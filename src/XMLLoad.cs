@@ -61,7 +61,7 @@ namespace NameThatFile
             if (XMLFileFnctns.loadXML(LoadFilepathXML) == true)  //successfully loaded - other wise we will remain on this form so user can reselect a file
             {
                 GlobalVariables.fileLoaded = true;
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -111,7 +111,7 @@ namespace NameThatFile
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         protected override void Dispose(bool disposing)

@@ -24,12 +24,12 @@ namespace NameThatFile
         private void btnNewXML_Click(object sender, EventArgs e)
         {
             // If creation fails, the form stays open so the user can retry or cancel.
-            if (XMLFileFnctns.newXML() == true) this.Dispose();
+            if (XMLFileFnctns.newXML() == true) this.Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         protected override void Dispose(bool disposing)

@@ -130,6 +130,13 @@ namespace NameThatFile
             base.OnKeyDown(e);
         }
 
+        // While the list shows, Escape comes to OnKeyDown to close it, before the form's
+        // CancelButton can take it
+        protected override bool IsInputKey(Keys keyData)
+        {
+            return (keyData == Keys.Escape && popup != null && popup.Visible) || base.IsInputKey(keyData);
+        }
+
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);

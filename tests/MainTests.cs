@@ -79,6 +79,14 @@ namespace NameThatFile.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
         }
 
+        // A key as the message loop takes it: the dialog keys first, then the control
+        static void Press(Control c, Keys key)
+        {
+            Message m = Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (!c.PreProcessMessage(ref m))
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { m });
+        }
+
         [Fact]
         public void ChoosingASchemeFillsCategoriesEntriesAndName()
         {
@@ -102,6 +110,19 @@ namespace NameThatFile.Tests
             Assert.Equal(today + "_Acme_1", Filename());
             Find<ListBox>("lbCat2").SelectedItem = "Website";
             Assert.Equal(today + "_Acme_Website_1", Filename());
+
+            // Escape while the typed entry's list shows closes only the list
+            var entry = Find<tbAutocomplete>("tbEntryCat2");
+            entry.Focus();
+            entry.Text = "R";
+            Form list = Application.OpenForms.Cast<Form>().Single(f => f.Owner == form);
+            Assert.True(list.Visible);
+            Press(entry, Keys.Escape);
+            Assert.False(list.Visible);
+            Assert.False(form.IsDisposed);
+            // With no list, Escape is the window's Exit
+            Press(entry, Keys.Escape);
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]
@@ -219,6 +240,8 @@ namespace NameThatFile.Tests
         [Fact]
         public void TheSharedFileIsWatchedAndReloaded()
         {
+            // The local data folder, which a Shared User set up in Preferences has
+            Directory.CreateDirectory(GlobalVariables.pathFolderDataXML);
             OpenMain();
             var watcher = (FileSystemWatcher)typeof(Main).GetField("fileSystemWatcher1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             Assert.True(watcher.EnableRaisingEvents);
@@ -231,6 +254,25 @@ namespace NameThatFile.Tests
             data.Save(Properties.Settings.Default.SharedUserDataSource);
             Find<Button>("btnReloadSharedFile").PerformClick();
             Assert.Contains("Added", Find<ComboBox>("cbScheme").Items.Cast<string>());
+
+            // A broken shared file falls back to the data loaded before, also after a restart
+            File.WriteAllText(Properties.Settings.Default.SharedUserDataSource, "not xml");
+            DataTests.Answering(Find<Button>("btnReloadSharedFile").PerformClick, "OK");
+            Assert.Contains("Added", File.ReadAllText(Path.Combine(GlobalVariables.pathFolderDataXML, "data.xml")));
+            form.Dispose();
+            Assert.Single(DataTests.Answering(() => OpenMain(), "OK"));
+            Assert.Contains("Added", Find<ComboBox>("cbScheme").Items.Cast<string>());
+
+            // "Don't show this again" on the change notice stops the watcher at once
+            watcher = (FileSystemWatcher)typeof(Main).GetField("fileSystemWatcher1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Assert.True(watcher.EnableRaisingEvents);
+            DataTests.Answering(() => typeof(Main).GetMethod("fileSystemWatcher1_Changed", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { watcher, new FileSystemEventArgs(WatcherChangeTypes.Changed, dir, "data.xml") }), f =>
+            {
+                ((CheckBox)f.Controls.Find("chbDontShowAgain", true)[0]).Checked = true;
+                ((Button)f.Controls.Find("btnCancel", true)[0]).PerformClick();
+            });
+            Assert.False(watcher.EnableRaisingEvents);
         }
 
         [Fact]
