@@ -71,6 +71,7 @@ namespace NameThatFile
             // Raised for the length of the reload.
             bMutexLock = true;
             labelCategoriesAutosaved.Visible = true;
+            idleTimer.Start ();
 
             // Puts the changed path in front of whatever the clipboard already holds, so each
             // event adds one line at the top.

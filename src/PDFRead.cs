@@ -1739,14 +1739,15 @@ namespace NameThatFile
             if (dgvSourceFiles.CurrentRow != null)
             {
                 // Re-entering the row already shown is ignored unless a refresh forced the
-                // selection, and the single event raised after a root-node preview is swallowed,
-                // so neither reloads the preview.
-                if ((e.RowIndex == currentRow && !fromRefresh) || rootSelectedPreviewShown)
+                // selection, and the single repeat of that row raised after a root-node preview is
+                // swallowed, so neither reloads the preview. Another row is never swallowed.
+                if (e.RowIndex == currentRow && (!fromRefresh || rootSelectedPreviewShown))
                 {
                     rootSelectedPreviewShown = false;
                     selectedPreviewShown = false;
                     return;
                 }
+                rootSelectedPreviewShown = false;
 
                 currentRow = e.RowIndex;
 

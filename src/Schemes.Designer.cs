@@ -270,6 +270,7 @@ namespace NameThatFile
             this.lbSchmCat4.Name = "lbSchmCat4";
             this.lbSchmCat4.Size = new System.Drawing.Size(153, 186);
             this.lbSchmCat4.TabIndex = 40;
+            this.lbSchmCat4.SelectedIndexChanged += new System.EventHandler(this.lbSchmCat4_SelectedIndexChanged);
             // 
             // cbSchmNoNone
             // 

@@ -866,6 +866,19 @@ namespace NameThatFile
         }
 
         /// <summary>
+        /// Category 4 takes no progression, so its entry only goes into the box.
+        /// </summary>
+        private void lbSchmCat4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (noChangeSchemeflag || lbSchmCat4.SelectedItem == null)
+            {
+                return;
+            }
+            currentSchemeEntries[3] = lbSchmCat4.SelectedItem.ToString();
+            tbEntrySchmCat4.Text = currentSchemeEntries[3];
+        }
+
+        /// <summary>
         /// The label and combo arrays start at category 2, while the entry box and list arrays
         /// start at category 1. So index i covers the entry controls of category i + 1 and the
         /// combo of category i + 2. Enabling with catNo 0 opens category 1's entry, list and Pre
@@ -889,10 +902,10 @@ namespace NameThatFile
                     if (i < 3)
                     {
                         lblSchmCat[i].Enabled = true;
-                        tbCat[i].Enabled = true;
                         cBScat[i].Enabled = true;
-                        lbScat[i].Enabled = true;
                     }
+                    tbCat[i].Enabled = true;
+                    lbScat[i].Enabled = true;
                     cbDatechkBx[i].Enabled = true;
                     cbNochkBx[i].Enabled = true;
                     btnPre[i].Enabled = true;
@@ -1120,6 +1133,7 @@ namespace NameThatFile
                 cbDatechkBx[i].Checked = false;
             }
             cbDatechkBx[DateChckd].Checked = true;
+            dateChecked = DateChckd;
         }
 
         private void cbSchmNoNone_CheckedChanged(object sender, EventArgs e)
@@ -1213,6 +1227,7 @@ namespace NameThatFile
                 cbNochkBx[i].Checked = false;
             }
             cbNochkBx[DateChckd].Checked = true;
+            noChecked = DateChckd;
         }
 
         /// <summary>
@@ -1558,11 +1573,12 @@ namespace NameThatFile
                             tbFilesortCounter++;
                         }
                     }
-                    // Category 4 always shows its category name, never the text of its entry box.
-                    labelX += AddSampleFilenameEntry(cbSchmCat4.Text, labelX, labelY, false, false);
+                    // As for categories 1 to 3, the category name stands in for an entry not chosen.
+                    bool cat4Entry = tbEntrySchmCat4.Text != "";
+                    labelX += AddSampleFilenameEntry(cat4Entry ? tbEntrySchmCat4.Text : cbSchmCat4.Text, labelX, labelY, cat4Entry, false);
                     if (tbFilesortCounter < 6)
                     {
-                        AddFilesortInfo(cbSchmCat4.Text, tbFilesortCounter, false, false);
+                        AddFilesortInfo(cat4Entry ? tbEntrySchmCat4.Text : cbSchmCat4.Text, tbFilesortCounter, cat4Entry, false);
                         tbFilesortCounter++;
                     }
                 }

@@ -101,11 +101,25 @@ namespace NameThatFile.Tests
                     Find<ListBox>(f, "lbCat").SelectedItem = "Acme";
                     Find<Button>(f, "btnRecord").PerformClick();
                 });
+                // Category 4 takes its entry from its list; the date goes between categories 2 and 3
+                Find<ComboBox>(form, "cbSchmCat4").SelectedItem = "Client";
+                Assert.True(Find<ListBox>(form, "lbSchmCat4").Enabled);
+                Find<ListBox>(form, "lbSchmCat4").SelectedItem = "Initech";
+                Click(Find<CheckBox>(form, "cbSchmDateBW2n3_3"));
                 Find<ComboBox>(form, "cbScheme").Text = "Mine";
                 Assert.Equal(new[] { "Scheme Created" }, Answering(() => Find<Button>(form, "btnSaveScheme").PerformClick(), "OK"));
                 XMLDataFnctns.CurrentSchemeEntries("Mine", out string[] saved);
-                Assert.Equal(new[] { "Client", "Globex", "Department", "Projects", "Project Documents" }, saved.Take(5));
+                Assert.Equal(new[] { "Client", "Globex", "Department", "Projects", "Project Documents", "", "Client", "Initech", "false", "3" }, saved.Take(10));
                 Assert.Equal(new[] { "Client", "Acme" }, saved.Skip(26).Take(2));
+
+                // Loading a scheme shows its own positions and category 4 entry; the sample's
+                // labels stand last first
+                Func<string> sample = () => string.Concat(Find<Panel>(form, "panel1").Controls.Cast<Control>().Reverse().Select(c => c.Text));
+                Find<ComboBox>(form, "cbScheme").SelectedItem = "Invoices";
+                Assert.StartsWith("Date_", sample());
+                Find<ComboBox>(form, "cbScheme").SelectedItem = "Mine";
+                Assert.Equal("Initech", Find<TextBox>(form, "tbEntrySchmCat4").Text);
+                Assert.Equal("Acme_Globex_Projects_Date_Project Documents_Initech_Optional Note", sample());
 
                 Find<ComboBox>(form, "cbScheme").Text = "Ours";
                 Find<TextBox>(form, "tbSchmNote").Text = "draft";
@@ -113,6 +127,7 @@ namespace NameThatFile.Tests
                 Assert.DoesNotContain("Mine", XMLDataFnctns.Schemes());
                 XMLDataFnctns.CurrentSchemeEntries("Ours", out saved);
                 Assert.Equal("draft", saved[25]);
+                Assert.Equal(new[] { "Initech", "false", "3" }, saved.Skip(7).Take(3));
 
                 Answering(() => Find<Button>(form, "btnDeleteScheme").PerformClick(), "Yes");
                 Assert.DoesNotContain("Ours", XMLDataFnctns.Schemes());

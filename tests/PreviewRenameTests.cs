@@ -140,6 +140,7 @@ namespace NameThatFile.Tests
         public void RenameRenamesTheFileStepsTheNumberAndMovesOn()
         {
             string source = NewFolder();
+            Directory.CreateDirectory(Path.Combine(source, "Old"));
             File.WriteAllText(Path.Combine(source, "a.pdf"), "one");
             File.WriteAllText(Path.Combine(source, "b.pdf"), "two");
             string dest;
@@ -150,11 +151,15 @@ namespace NameThatFile.Tests
                 string first = current.Text, second = first == "a.pdf" ? "b.pdf" : "a.pdf";
                 string newName = Find<TextBox>(form, "tbNewFilename").Text + ".pdf";
 
+                // After the root folder's preview, the file picked next is the one renamed
+                DataGridView grid = Find<DataGridView>(form, "dgvSourceFiles");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == second).Cells[0];
+                Assert.Equal(second, current.Text);
                 Find<Button>(form, "btnRename").PerformClick();
-                Until(form, () => current.Text == second);
+                Until(form, () => current.Text == first);
 
-                Assert.False(File.Exists(Path.Combine(source, first)));
-                Assert.Equal(first == "a.pdf" ? "one" : "two", File.ReadAllText(Path.Combine(source, newName)));
+                Assert.False(File.Exists(Path.Combine(source, second)));
+                Assert.Equal(second == "a.pdf" ? "one" : "two", File.ReadAllText(Path.Combine(source, newName)));
                 Assert.Equal(8, Find<NumericUpDown>(form, "numericUpDown1").Value);
                 Assert.EndsWith("_8", Find<TextBox>(form, "tbNewFilename").Text);
             }
