@@ -1575,10 +1575,11 @@ namespace NameThatFile
                     }
                     // As for categories 1 to 3, the category name stands in for an entry not chosen.
                     bool cat4Entry = tbEntrySchmCat4.Text != "";
-                    labelX += AddSampleFilenameEntry(cat4Entry ? tbEntrySchmCat4.Text : cbSchmCat4.Text, labelX, labelY, cat4Entry, false);
+                    string cat4Text = cat4Entry ? tbEntrySchmCat4.Text : cbSchmCat4.Text;
+                    labelX += AddSampleFilenameEntry(cat4Text, labelX, labelY, cat4Entry, false);
                     if (tbFilesortCounter < 6)
                     {
-                        AddFilesortInfo(cat4Entry ? tbEntrySchmCat4.Text : cbSchmCat4.Text, tbFilesortCounter, cat4Entry, false);
+                        AddFilesortInfo(cat4Text, tbFilesortCounter, cat4Entry, false);
                         tbFilesortCounter++;
                     }
                 }

@@ -73,6 +73,11 @@ namespace NameThatFile.Tests
             return Find<TextBox>("tbFilename").Text;
         }
 
+        FileSystemWatcher Watcher()
+        {
+            return (FileSystemWatcher)typeof(Main).GetField("fileSystemWatcher1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
         // The position boxes answer Click, which only a mouse raises
         static void Click(Control box)
         {
@@ -243,7 +248,7 @@ namespace NameThatFile.Tests
             // The local data folder, which a Shared User set up in Preferences has
             Directory.CreateDirectory(GlobalVariables.pathFolderDataXML);
             OpenMain();
-            var watcher = (FileSystemWatcher)typeof(Main).GetField("fileSystemWatcher1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            var watcher = Watcher();
             Assert.True(watcher.EnableRaisingEvents);
             Assert.Equal("data.xml", watcher.Filter);
             // Off again, as the change below would offer the reload in a dialog
@@ -264,7 +269,7 @@ namespace NameThatFile.Tests
             Assert.Contains("Added", Find<ComboBox>("cbScheme").Items.Cast<string>());
 
             // "Don't show this again" on the change notice stops the watcher at once
-            watcher = (FileSystemWatcher)typeof(Main).GetField("fileSystemWatcher1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            watcher = Watcher();
             Assert.True(watcher.EnableRaisingEvents);
             DataTests.Answering(() => typeof(Main).GetMethod("fileSystemWatcher1_Changed", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { watcher, new FileSystemEventArgs(WatcherChangeTypes.Changed, dir, "data.xml") }), f =>
