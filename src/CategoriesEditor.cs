@@ -73,9 +73,6 @@ namespace NameThatFile
             labelCategoriesAutosaved.Visible = true;
             idleTimer.Start ();
 
-            // Puts the changed path in front of whatever the clipboard already holds, so each
-            // event adds one line at the top.
-            Clipboard.SetText ( e.FullPath + "\r\n" + Clipboard.GetText () );
             // reload categories anyway
             GlobalVariables.strCategories = XMLDataFnctns.CategoryLines() ;
             // From now on the file that raised the event counts as the loaded categories file, so
@@ -112,16 +109,16 @@ namespace NameThatFile
         // Updated to use full path
         private void rtbCategories_LinkClicked ( object sender , LinkClickedEventArgs e )
         {
-            DialogBox mDialogBox = new DialogBox();
+            using DialogBox mDialogBox = new DialogBox();
             mDialogBox.Text = "Category Editor window - Opening folder";
             mDialogBox.bBackOnly = true;
 
             // if local not working, check for network
-            if (Directory.Exists(GlobalVariables.strLoadedCategories))
+            if (Directory.Exists(Path.GetDirectoryName(GlobalVariables.strLoadedCategories)))
             {
-                // The folder is opened only when the loaded path exists as a directory; anything
-                // else takes the error branch.
-                mDialogBox.lblFolder.Text = GlobalVariables.strLoadedCategories; // No action required, open at local.
+                // The folder is opened only when the loaded file's folder exists; anything else
+                // takes the error branch.
+                mDialogBox.lblFolder.Text = Path.GetDirectoryName(GlobalVariables.strLoadedCategories); // No action required, open at local.
                 mDialogBox.tbProgramBox.Text = "Opening Categories folder...";
                 mDialogBox.StartPosition = FormStartPosition.Manual;
                 // Centres the dialog on this editor, held at zero so it never opens off the top or
@@ -137,7 +134,7 @@ namespace NameThatFile
 
         private void showErrorDialog(string sItem)
         {
-            DialogBox mDialogBox = new DialogBox();
+            using DialogBox mDialogBox = new DialogBox();
             mDialogBox.Text = "Category Editor window";
             // Only the "Folder Not Found" key shows anything; any other key builds the dialog and
             // discards it.

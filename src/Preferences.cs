@@ -808,11 +808,21 @@ namespace NameThatFile
                     // The backup file is the chosen folder plus the per-user name from the label.
                     // For example, D:\Share with that name gives D:\Share\N_T_F_Data_<user>.xml.
                     tbSharedBackupPath.Text = sharedBackup.SelectedPath + @"\" + lblSharedBckupFileName.Text;
+                    // The current local data file is copied straight away, overwriting any earlier
+                    // backup at that path. The path is kept only when the copy is made.
+                    try
+                    {
+                        File.Copy(GlobalVariables.pathDataXML, tbSharedBackupPath.Text, true);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("The shared backup file could not be created" + Environment.NewLine + Environment.NewLine + ex.Message,
+                            "Backup file not created", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        tbSharedBackupPath.Text = Settings.Default.SharedAdminBackupDataPath;
+                        return;
+                    }
                     Settings.Default.SharedAdminBackupDataPath = tbSharedBackupPath.Text;
                     Settings.Default.Save();
-                    // The current local data file is copied straight away, overwriting any earlier
-                    // backup at that path.
-                    File.Copy(GlobalVariables.pathDataXML, Settings.Default.SharedAdminBackupDataPath, true);
                     MessageBox.Show("The shared backup file has been created", "Backup file created");
                 }
             }
@@ -820,7 +830,7 @@ namespace NameThatFile
 
         private void btnSelectSharedFile_Click(object sender, EventArgs e)
         {            
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            using OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.InitialDirectory = @"shell:MyComputerFolder";      
             openFileDialog1.Filter = "XML Files (*.xml)|*.xml";
             openFileDialog1.FilterIndex = 0;

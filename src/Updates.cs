@@ -119,6 +119,7 @@ namespace NameThatFile
                 var tempExtractionDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
                 Directory.CreateDirectory(tempExtractionDir);
                 ZipFile.ExtractToDirectory(tempZipFilePath, tempExtractionDir);
+                File.Delete(tempZipFilePath);
 
                 var args = "-executionpolicy unrestricted -Command cd '" + Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Replace("'", "''") + "'; .\\update.ps1 -source '" + tempExtractionDir.Replace("'", "''") + "'";
 

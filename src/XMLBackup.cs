@@ -9,7 +9,7 @@ namespace NameThatFile
 	{
 		/// <summary>
 		/// This is static, so it outlives the form instance and callers read it through result.
-		/// Closing by the title bar sets nothing, so the value from an earlier use remains.
+		/// Each opening clears it, so closing by the title bar leaves it false.
 		/// </summary>
 		private static bool _result;
 
@@ -31,6 +31,8 @@ namespace NameThatFile
 		//----------------------------------------------------------------------
 		private void XMLBackup_Load(object sender, EventArgs e)
 		{
+			_result = false;
+
 			// Setting the text raises TextChanged, so the generated name is checked and stored as
 			// the first accepted entry.
 			setFilename();
@@ -262,7 +264,7 @@ namespace NameThatFile
 		private void btnBrowseBckupFile_Click(object sender, EventArgs e)
 		{
 			//Create a dialog box
-			OpenFileDialog	browseBackupFile = new OpenFileDialog();
+			using OpenFileDialog	browseBackupFile = new OpenFileDialog();
 			
 			// Start in the default backup folder
 

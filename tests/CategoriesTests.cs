@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,11 +19,26 @@ namespace NameThatFile.Tests
             Assert.True(XMLDataFnctns.redefineXMLdoc(path));
             Properties.Settings.Default.backupDir = Directory.CreateDirectory(path + ".bak").FullName;
 
+            Clipboard.SetText("mine");
             using (CategoriesEditor form = new CategoriesEditor())
             {
                 form.Show();
                 RichTextBox rtb = (RichTextBox)form.Controls.Find("rtbCategories", true)[0];
                 Assert.Equal(new[] { "Client,Acme,", "Client,Globex,", "Spare" }, rtb.Lines);
+
+                // The save on opening is seen by the watcher, which leaves the clipboard alone
+                Control saved = form.Controls.Find("labelCategoriesAutosaved", true)[0];
+                for (int i = 0; i < 500 && !saved.Visible; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+                Assert.True(saved.Visible);
+                Assert.Equal("mine", Clipboard.GetText());
+                // A link opens the loaded file's folder
+                Assert.Equal(new[] { "Category Editor window - Opening folder" }, DataTests.Answering(() => typeof(RichTextBox)
+                    .GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rtb, new object[] { new LinkClickedEventArgs("http://x") })));
+
                 rtb.Text = "Client,Acme Corp,Project\nClient,Globex\n\n,,,\nProject,Alpha, \nProject,Beta,";
                 form.Close();
             }

@@ -176,6 +176,12 @@ namespace NameThatFile.Tests
                 form.Show();
                 Assert.Equal(5, Find<ComboBox>(form, "cbFinYearLastMonth").SelectedIndex);
                 Assert.Equal(shared, Find<TextBox>(form, "tbSharedBackupPath").Text);
+                // A folder the backup can't be written to keeps the earlier path; the browser
+                // opens in the folder of the file named in the box
+                Find<TextBox>(form, "tbSharedBackupPath").Text = "/proc/version";
+                Assert.Equal(new[] { "Browse For Folder", "Backup file not created" }, Answering(() => Click(Find<Button>(form, "btnBrowseSharedBackupFolder")), "OK"));
+                Assert.Equal(shared, Find<TextBox>(form, "tbSharedBackupPath").Text);
+                Assert.Equal(shared, Properties.Settings.Default.SharedAdminBackupDataPath);
                 Find<ComboBox>(form, "cbFinYearLastMonth").SelectedIndex = 2;
                 Click(Find<CheckBox>(form, "chbSaveChangedScheme"));
                 Click(Find<Button>(form, "btnRestBckupDir"));
@@ -257,6 +263,13 @@ namespace NameThatFile.Tests
                 Assert.True(XMLBackup.result);
                 Assert.Equal(File.ReadAllText(GlobalVariables.pathDataXML), File.ReadAllText(Path.Combine(dir, stamped + ".xml")));
             }
+            // A later backup closed without backing up reports none
+            using (var form = new XMLBackup())
+            {
+                form.Show();
+                form.Close();
+            }
+            Assert.False(XMLBackup.result);
         }
 
         [Fact]
