@@ -40,6 +40,9 @@ namespace NameThatFile {
               MessageBox.Show("Some of the filenames contain dates in the wrong format");
             }
           }
+          // A date that can't be (such as the 31st of February) gives no year.
+          if (NewPatterns.Count == 0)
+            NewPatterns.Add("");
         } else {
           NewPatterns.Add("");
         } 
@@ -178,7 +181,7 @@ namespace NameThatFile {
         return "";
     }
     /// <summary>
-    /// These numbers must match the index layout that splitFilename returns.
+    /// These numbers are two above the index in the array that splitFilename returns; callers subtract 2.
     /// </summary>
     public static int GetSubfolderIndex(string subFolder) {                 // Returns an index value of 2 to 8 depending on the subfolder, otherwise 0
 

@@ -903,7 +903,9 @@ namespace NameThatFile
             if (HasProgressionTag(tbEntries[catIndex].Text) || tbAutocomplete.selectedFromAutocomplete)
             {
                 tbAutocomplete.selectedFromAutocomplete = false;
-                lbCats[catIndex].SetSelected(lbCats[catIndex].FindStringExact(tbEntries[catIndex].Text), true);
+                int indexFound = lbCats[catIndex].FindStringExact(tbEntries[catIndex].Text);
+                if (indexFound != -1)
+                    lbCats[catIndex].SetSelected(indexFound, true);
                 SelectNextControl((Control)sender, true, true, true, true);
             }
             else

@@ -31,10 +31,13 @@ namespace NameThatFile
             string s1 = ((DataGridViewRow)x).Cells["Column1"].Value.ToString().ToLower();
             string s2 = ((DataGridViewRow)y).Cells["Column1"].Value.ToString().ToLower();
 
-            if (s1 == "" | s2 == "")
+            // An empty name comes first.
+            if (s1 == s2)
                 return 0;
-            else if (s1 == s2)
-                return 0;
+            else if (s1 == "")
+                return -1;
+            else if (s2 == "")
+                return 1;
 
             string[] arr1;
             if (!table.TryGetValue(s1, out arr1))
@@ -60,10 +63,11 @@ namespace NameThatFile
                     return PartCompare(arr1[i], arr2[i]);
                 }
             }
+            // A name that is the start of a longer one comes first.
             if (arr2.Length > arr1.Length)
-                return 1;
-            else if (arr1.Length > arr2.Length)
                 return -1;
+            else if (arr1.Length > arr2.Length)
+                return 1;
             else
                 return 0;
         }

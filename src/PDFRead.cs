@@ -926,7 +926,8 @@ namespace NameThatFile
                 // raise this handler again.
                 tbAutocomplete.selectedFromAutocomplete = false;  //Prevent editor's popup printing on top of itself
                 int indexFound = lbCats[tbOrdinal - 1].FindStringExact(tbEntries[tbOrdinal - 1].Text);
-                lbCats[tbOrdinal - 1].SetSelected(indexFound, true);
+                if (indexFound != -1)
+                    lbCats[tbOrdinal - 1].SetSelected(indexFound, true);
                 SelectNextControl((Control)sender, true, true, true, true);  // move on - one space after arrow
             }
             else if (tbAutocomplete.selectedFromAutocomplete)
@@ -1003,8 +1004,8 @@ namespace NameThatFile
             if (listMatch == -1 && arrowListMatch == -1 && Properties.Settings.Default.userType == "Shared User" && tbEntries[tbOrdinal - 1].Text != "")
             {
                 MessageBox.Show("You must choose an entry from the list", "Shared User Mode - Entry not valid!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // The text is restored from the list's current selection.
-                tbEntries[tbOrdinal - 1].Text = lbCats[tbOrdinal - 1].SelectedItem.ToString();
+                // The text is restored from the list's current selection, or cleared when none.
+                tbEntries[tbOrdinal - 1].Text = Convert.ToString(lbCats[tbOrdinal - 1].SelectedItem);
                 return;
             }
 
@@ -1628,6 +1629,9 @@ namespace NameThatFile
 
         private void bgwGetSourceListView_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A folder that can't be read lists what was found before the error.
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message, "Folder not read", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
             pbSourceListView.MarqueeAnimationSpeed = 0;
             pbSourceListView.Style = ProgressBarStyle.Blocks;
@@ -1763,7 +1767,7 @@ namespace NameThatFile
                         String sourceFilepath = currentSourceFolder + @"\" + sourceFileName;
                         
                         System.IO.FileInfo fileInfo = new System.IO.FileInfo(sourceFilepath);
-                        string ext = fileInfo.Extension;
+                        string ext = fileInfo.Extension.ToLower();
 
                         if (!fileAccessible(sourceFilepath, "preview", fileInfo))
                             return;
@@ -1978,7 +1982,8 @@ namespace NameThatFile
             catch (Exception ex)
             {
                 // Errors raised while a new source folder is being loaded are expected and not
-                // shown.
+                // shown. The next page is not scaled.
+                wbPreviewImage = false;
                 if (!newSourceFolderSelected)
                     MessageBox.Show(ex.ToString());
                 newSourceFolderSelected = false;
@@ -2226,11 +2231,11 @@ namespace NameThatFile
             else
             {
                 outputFilepath = destFilepath;
-                Directory.CreateDirectory(Path.GetDirectoryName(destFilepath));
             }
 
              try
             {
+                Directory.CreateDirectory(Path.GetDirectoryName(outputFilepath));
                 // The source is copied rather than moved so it is only deleted after the copy's
                 // MD5 matches; a failed copy leaves the original in place.
                 File.Copy(sourceFilepath, outputFilepath);
@@ -2275,8 +2280,11 @@ namespace NameThatFile
             {
                 MessageBox.Show(e.ToString());
                 // On any error the partial copy is removed; the source is only deleted after a
-                // successful hash match, so it is kept here unless the error came later.
+                // successful hash match, so it is kept here unless the error came later. The
+                // file was not renamed, so the number and note stay.
                 DeleteFile(outputFilepath);
+                AbleDisableControls(true);
+                return;
             }
             newSourceFileList = false;
             PopulateSourceListview(sourceTreenodeSelected);

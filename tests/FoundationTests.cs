@@ -18,6 +18,14 @@ namespace NameThatFile.Tests
             var names = new List<string> { "file10", "File2", "", "file1b", "file1" };
             names.Sort(new NaturalSortComparerList());
             Assert.Equal(new[] { "", "file1", "file1b", "File2", "file10" }, names);
+
+            // The file grid's rows: a name that starts a longer one comes first
+            var grid = new DataGridView { AllowUserToAddRows = false };
+            grid.Columns.Add("Column1", "Name");
+            foreach (string name in new[] { "file10", "File2", "file" })
+                grid.Rows.Add(name);
+            grid.Sort(new NaturalSortComparer());
+            Assert.Equal(new[] { "file", "File2", "file10" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
         }
 
         [Fact]
@@ -65,6 +73,10 @@ namespace NameThatFile.Tests
 
             FileMoveUtilities.splitFilename("a_b_c_d_e_f_g.txt", out parts, out exceptionsFound);
             Assert.Equal(new[] { "", "a", "b", "c", "d", "e", "f_g" }, parts);
+
+            // A date that can't be gives no year, and the parts keep their places
+            Assert.Equal(new[] { "" }, DataTests.Answering(() => FileMoveUtilities.splitFilename("Acme_2023-02-31.pdf", out parts, out exceptionsFound), "OK"));
+            Assert.Equal(new[] { "", "Acme", "2023-02-31", "", "", "", "" }, parts);
         }
 
         [Fact]

@@ -115,6 +115,9 @@ namespace NameThatFile.Tests
             Assert.Equal(today + "_Acme_1", Filename());
             Find<ListBox>("lbCat2").SelectedItem = "Website";
             Assert.Equal(today + "_Acme_Website_1", Filename());
+            // A typed progression entry that isn't listed selects nothing
+            DataTests.Answering(() => Find<TextBox>("tbEntryCat1").Text = "Nope ->", "OK");
+            Assert.Equal("Acme ->", Find<ListBox>("lbCat1").SelectedItem);
 
             // Escape while the typed entry's list shows closes only the list
             var entry = Find<tbAutocomplete>("tbEntryCat2");

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -81,19 +82,23 @@ namespace NameThatFile.Tests
         {
             string source = NewFolder();
             Directory.CreateDirectory(Path.Combine(source, "Old"));
-            File.WriteAllText(Path.Combine(source, "scan.pdf"), "%PDF-1.1");
+            File.WriteAllText(Path.Combine(source, "scan.PDF"), "%PDF-1.1");
             string dest;
             string preview = GlobalVariables.pathFolderDataXML + "\\Preview Temp Files\\tempPreviewRoot1.pdf";
             File.Delete(preview);
             using (PDFRead form = Open(source, "", out dest))
             {
-                Find<ComboBox>(form, "cbSourceDirectories").SelectedItem = source;
-                Listed(form);
+                // A PDF named in capitals is previewed as one
+                Assert.Empty(DataTests.Answering(() =>
+                {
+                    Find<ComboBox>(form, "cbSourceDirectories").SelectedItem = source;
+                    Listed(form);
+                }));
 
                 DataGridView grid = Find<DataGridView>(form, "dgvSourceFiles");
-                Assert.Equal(new[] { "Old", "scan.pdf" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                Assert.Equal(new[] { "Old", "scan.PDF" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
                 Assert.Equal("Dir", grid.Rows[0].Cells[1].Value);
-                Assert.Equal("scan.pdf", Find<TextBox>(form, "tbCurrentFileName").Text);
+                Assert.Equal("scan.PDF", Find<TextBox>(form, "tbCurrentFileName").Text);
                 Assert.True(File.Exists(preview));
             }
         }
@@ -133,6 +138,20 @@ namespace NameThatFile.Tests
                 Assert.Equal("Projects", Find<TextBox>(form, "tbCat2").Text);
                 Assert.Equal(new object[] { "", "Web" }, Find<ListBox>(form, "lbCat2").Items.Cast<object>());
                 Assert.EndsWith("_Acme_7", Find<TextBox>(form, "tbNewFilename").Text);
+
+                // A typed progression entry that isn't listed selects nothing
+                TextBox entry = Find<TextBox>(form, "tbEntryCat1");
+                DataTests.Answering(() => entry.Text = "Nope ->", "OK");
+                Assert.Equal("Acme ->", Find<ListBox>(form, "lbCat1").SelectedItem);
+
+                // A Shared User's unlisted entry, with nothing chosen in the list, is cleared
+                Properties.Settings.Default.userType = "Shared User";
+                Find<ListBox>(form, "lbCat1").ClearSelected();
+                entry.Text = "Zed";
+                Assert.Equal(new[] { "Shared User Mode - Entry not valid!" }, DataTests.Answering(() => typeof(Control)
+                    .GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(entry, new object[] { EventArgs.Empty }), "OK"));
+                Assert.Equal("", entry.Text);
+                Properties.Settings.Default.userType = "Single User";
             }
         }
 
