@@ -124,6 +124,8 @@ namespace NameThatFile
         /// </summary>
         private void Schemes_Load(object sender, EventArgs e)
         {
+            // Detached again when the form closes.
+            Microsoft.Win32.SystemEvents.UserPreferenceChanged += new UserPreferenceChangedEventHandler(SystemEvents_UserPreferenceChanged);
             PopulateCurrentCatLists();
             updateSampleFilename();
             PopulateSchemesLists();
@@ -1362,7 +1364,10 @@ namespace NameThatFile
             { 
                 return;
             }
-            panel1.Controls.Clear();
+            // The sample's boxes and separators are made anew each time, so the old ones are
+            // disposed.
+            while (panel1.Controls.Count > 0)
+                panel1.Controls[0].Dispose();
             int labelX = 20, labelY = 7;
             bool newMember = true;
             TextBox[] tbPartPrev = new TextBox[5] { tbFilenamePart1, tbFilenamePart2, tbFilenamePart3, tbFilenamePart4, tbFilenamePart5 };

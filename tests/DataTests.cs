@@ -153,6 +153,11 @@ namespace NameThatFile.Tests
                 XMLDataFnctns.CurrentSchemeEntries("Invoices", out string[] saved);
                 Assert.Equal(new[] { "", "Subfolder 2", "Subfolder 3" }, saved.Skip(12).Take(3));
                 Assert.Equal(used, saved[34]);
+                // A further change in the same window is saved too
+                Find<ComboBox>(form, "cbFilenamePart3").SelectedItem = "";
+                Assert.Equal(new[] { "Scheme Name Update" }, Answering(Find<Button>(form, "btnSaveScheme").PerformClick, "OK"));
+                XMLDataFnctns.CurrentSchemeEntries("Invoices", out saved);
+                Assert.Equal("", saved[14]);
 
                 Assert.Equal(new[] { "Directory Used" }, Answering(() => Click(Find<Button>(form, "btnClearDefDir")), "OK"));
                 dest.SelectedItem = spare;
