@@ -10,13 +10,11 @@ namespace NameThatFile
     public partial class CategoriesEditor : Form
     {
 
-        // declare variables to store names of file locations easily...
-        string strSaveLoadLocation;  // ...used by Load Categories Editor Form, and Schemes Editor Form, when both forms walk the disk looking for the Name That File Folder
         /// <summary>
-        /// bTest gates the autosave in the text-changed handler, bTest0 gates the final save on
-        /// closing, and bMutexLock is raised only while a watcher event is being handled.
+        /// bTest gates the autosave in the text-changed handler, and bTest0 gates the final save on
+        /// closing.
         /// </summary>
-        bool bMutexLock , bTest , bTest0;                   // turns off notifications
+        bool bTest , bTest0;                   // turns off notifications
 
         public CategoriesEditor ()
         {
@@ -68,8 +66,6 @@ namespace NameThatFile
         // a little receiver to read global letter that needs to be toggled from here
         private void fileSystemWatcher1_Changed ( object sender , FileSystemEventArgs e )
         {
-            // Raised for the length of the reload.
-            bMutexLock = true;
             labelCategoriesAutosaved.Visible = true;
             idleTimer.Start ();
 
@@ -78,9 +74,6 @@ namespace NameThatFile
             // From now on the file that raised the event counts as the loaded categories file, so
             // the next backup and the folder link use it.
             GlobalVariables.strLoadedCategories = e.FullPath;
-
-            // after events have developed, ensure write thread is released
-            bMutexLock = false;
         }
 
         private void IdleTimer_Tick ( object sender , EventArgs e )
