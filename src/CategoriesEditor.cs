@@ -11,10 +11,10 @@ namespace NameThatFile
     {
 
         /// <summary>
-        /// bTest gates the autosave in the text-changed handler, and bTest0 gates the final save on
-        /// closing.
+        /// bAutosave gates the autosave in the text-changed handler, and bSaveOnClose gates the final
+        /// save on closing.
         /// </summary>
-        bool bTest , bTest0;                   // turns off notifications
+        bool bAutosave , bSaveOnClose;                   // turns off notifications
 
         public CategoriesEditor ()
         {
@@ -25,7 +25,7 @@ namespace NameThatFile
         {
             // Runs only after the form has loaded, because the load handler is what sets this
             // flag.
-            if (bTest0 == true)
+            if (bSaveOnClose == true)
             {
                 // Strips this exact marker line before the last save so it never reaches the
                 // categories file; any other text is saved unchanged.
@@ -53,7 +53,7 @@ namespace NameThatFile
             fileSystemWatcher1.EnableRaisingEvents = true;
             // Set only after the handlers are wired and before the text box is filled, so loading
             // the lines below already counts as an edit and triggers a save.
-            bTest = bTest0 = true;
+            bAutosave = bSaveOnClose = true;
 
             // load all the categories...
             GlobalVariables.strCategories = XMLDataFnctns.CategoryLines();
@@ -86,7 +86,7 @@ namespace NameThatFile
 
         private void rtbCategories_TextChanged(object sender, EventArgs e)
         {
-            if (bTest == true)
+            if (bAutosave == true)
             {
                 // Backs up the current file before it is overwritten, so every keystroke in the
                 // editor makes a backup and then a save.
@@ -95,7 +95,7 @@ namespace NameThatFile
                 // Keeps the shared category lines the same as the editor, so the main form sees
                 // the edits without reloading.
                 GlobalVariables.strCategories = rtbCategories.Lines;
-                bTest0 = true;
+                bSaveOnClose = true;
             }
         }
 
