@@ -22,7 +22,7 @@ namespace NameThatFile
             this.pathTextBox = new System.Windows.Forms.TextBox();
             this.rtbCategories = new System.Windows.Forms.RichTextBox();
             this.labelCategoriesAutosaved = new System.Windows.Forms.Label();
-            this.btnExitSchemeEdit = new System.Windows.Forms.Button();
+            this.btnEditorDone = new System.Windows.Forms.Button();
             this.btnEditorExit = new System.Windows.Forms.Button();
             this.idleTimer = new System.Windows.Forms.Timer(this.components);
             this.fileSystemWatcher1 = new System.IO.FileSystemWatcher();
@@ -76,16 +76,16 @@ namespace NameThatFile
             this.labelCategoriesAutosaved.Text = "Categories autosaved";
             this.labelCategoriesAutosaved.Visible = false;
             // 
-            // btnExitSchemeEdit
+            // btnEditorDone
             // 
-            this.btnExitSchemeEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnExitSchemeEdit.Location = new System.Drawing.Point(276, 470);
-            this.btnExitSchemeEdit.Name = "btnExitSchemeEdit";
-            this.btnExitSchemeEdit.Size = new System.Drawing.Size(95, 27);
-            this.btnExitSchemeEdit.TabIndex = 4;
-            this.btnExitSchemeEdit.Text = "Done";
-            this.btnExitSchemeEdit.UseVisualStyleBackColor = true;
-            this.btnExitSchemeEdit.Click += new System.EventHandler(this.btnExitSchemeEdit_Click);
+            this.btnEditorDone.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnEditorDone.Location = new System.Drawing.Point(276, 470);
+            this.btnEditorDone.Name = "btnEditorDone";
+            this.btnEditorDone.Size = new System.Drawing.Size(95, 27);
+            this.btnEditorDone.TabIndex = 4;
+            this.btnEditorDone.Text = "Done";
+            this.btnEditorDone.UseVisualStyleBackColor = true;
+            this.btnEditorDone.Click += new System.EventHandler(this.btnEditorDone_Click);
             // 
             // btnEditorExit
             // 
@@ -115,7 +115,7 @@ namespace NameThatFile
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(484, 509);
             this.Controls.Add(this.btnEditorExit);
-            this.Controls.Add(this.btnExitSchemeEdit);
+            this.Controls.Add(this.btnEditorDone);
             this.Controls.Add(this.labelCategoriesAutosaved);
             this.Controls.Add(this.rtbCategories);
             this.Controls.Add(this.label1);
@@ -137,7 +137,7 @@ namespace NameThatFile
         private System.Windows.Forms.TextBox pathTextBox;
         private System.Windows.Forms.RichTextBox rtbCategories;
         private System.Windows.Forms.Label labelCategoriesAutosaved;
-        private System.Windows.Forms.Button btnExitSchemeEdit;
+        private System.Windows.Forms.Button btnEditorDone;
         private System.Windows.Forms.Button btnEditorExit;
         private System.Windows.Forms.Timer idleTimer;
         private System.IO.FileSystemWatcher fileSystemWatcher1;

@@ -153,7 +153,7 @@ namespace NameThatFile
             }
         }
 
-        private void btnExitSchemeEdit_Click(object sender, EventArgs e)
+        private void btnEditorDone_Click(object sender, EventArgs e)
         {
             Close();
         }
