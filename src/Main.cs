@@ -33,7 +33,6 @@ namespace NameThatFile
         string[] currentSchemeData;
         bool fileWatcherEventRaised;
         DateTime lastTimeFileWatcherEventRaised = DateTime.MinValue;
-        bool bBlockingEnter;
 
         ComboBox[] cbCats;
         ListBox[] lbCats;
@@ -1051,10 +1050,8 @@ namespace NameThatFile
         // allows ENTER to OK in the Address Text Boxes
         private void tbEntryCat_KeyDown(object sender, KeyEventArgs e)
         {
-            // Enter clears bBlockingEnter; any other key sets it.
             if (e.KeyValue == (int)Keys.Enter)
             {
-                this.bBlockingEnter = false;
                 TextBox tbEntry = (TextBox)sender;
                 // Setting TopMost on and off brings the form to the front without keeping it above
                 // other windows.
@@ -1062,8 +1059,6 @@ namespace NameThatFile
                 this.TopMost = false;
                 tbEntry.Parent.Refresh();
             }
-            else
-                this.bBlockingEnter = true;  // a shortcut to control side-effects of pressing enter
         }
 
         private void tbNote_TextChanged(object sender, EventArgs e)
