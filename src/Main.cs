@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml.Linq;
 using System.Diagnostics;
-using System.ComponentModel;
 
 namespace NameThatFile
 {
@@ -1001,10 +1000,9 @@ namespace NameThatFile
                 {
                     case "cbCat1":
                         {
-                            var logConverter = new BooleanConverter();
                             // The Down arrow moves focus to the matching list only while that list
                             // is enabled.
-                            if ((bool)logConverter.ConvertFromString(lbCat1.Enabled.ToString()))
+                            if (lbCat1.Enabled)
                             {
                                 lbCat1.Focus();
                             }
@@ -1013,8 +1011,7 @@ namespace NameThatFile
                         }
                     case "cbCat2":
                         {
-                            var logConverter = new BooleanConverter();
-                            if ((bool)logConverter.ConvertFromString(lbCat2.Enabled.ToString()))
+                            if (lbCat2.Enabled)
                             {
                                 lbCat2.Focus();
                             }
@@ -1024,8 +1021,7 @@ namespace NameThatFile
 
                     case "cbCat3":
                         {
-                            var logConverter = new BooleanConverter();
-                            if ((bool)logConverter.ConvertFromString(lbCat3.Enabled.ToString()))
+                            if (lbCat3.Enabled)
                             {
                                 lbCat3.Focus();
                             }
@@ -1035,8 +1031,7 @@ namespace NameThatFile
 
                     case "cbCat4":
                         {
-                            var logConverter = new BooleanConverter();
-                            if ((bool)logConverter.ConvertFromString(lbCat4.Enabled.ToString()))
+                            if (lbCat4.Enabled)
                             {
                                 lbCat4.Focus();
                             }
