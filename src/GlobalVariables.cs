@@ -289,7 +289,7 @@ namespace NameThatFile
         /// All data files live in a NameThatFile folder under the user's local application data
         /// folder.
         /// </summary>
-        private static string pathAppdataLocal = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData).ToString();
+        private static string pathAppdataLocal = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 
         private static string _pathDataXML = pathAppdataLocal + "\\NameThatFile\\N_T_F_Data.xml";
         public static string pathDataXML
