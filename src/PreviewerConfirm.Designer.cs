@@ -23,7 +23,7 @@ namespace NameThatFile
             this.chkbAcrobatInstalled = new System.Windows.Forms.CheckBox();
             this.chkbWordInstalled = new System.Windows.Forms.CheckBox();
             this.lblAcrobatInstalled = new System.Windows.Forms.Label();
-            this.lblWoerdInstalled = new System.Windows.Forms.Label();
+            this.lblWordInstalled = new System.Windows.Forms.Label();
             this.gbPDF = new System.Windows.Forms.GroupBox();
             this.gpWord = new System.Windows.Forms.GroupBox();
             this.gbPDF.SuspendLayout();
@@ -94,15 +94,15 @@ namespace NameThatFile
             this.lblAcrobatInstalled.TabIndex = 12;
             this.lblAcrobatInstalled.Text = "Required to preview both pdf and word documents";
             // 
-            // lblWoerdInstalled
+            // lblWordInstalled
             // 
-            this.lblWoerdInstalled.AutoSize = true;
-            this.lblWoerdInstalled.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblWoerdInstalled.Location = new System.Drawing.Point(33, 52);
-            this.lblWoerdInstalled.Name = "lblWoerdInstalled";
-            this.lblWoerdInstalled.Size = new System.Drawing.Size(291, 13);
-            this.lblWoerdInstalled.TabIndex = 13;
-            this.lblWoerdInstalled.Text = "Required together with Acrobat Reader for Word documents";
+            this.lblWordInstalled.AutoSize = true;
+            this.lblWordInstalled.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblWordInstalled.Location = new System.Drawing.Point(33, 52);
+            this.lblWordInstalled.Name = "lblWordInstalled";
+            this.lblWordInstalled.Size = new System.Drawing.Size(291, 13);
+            this.lblWordInstalled.TabIndex = 13;
+            this.lblWordInstalled.Text = "Required together with Acrobat Reader for Word documents";
             // 
             // gbPDF
             // 
@@ -118,7 +118,7 @@ namespace NameThatFile
             // 
             // gpWord
             // 
-            this.gpWord.Controls.Add(this.lblWoerdInstalled);
+            this.gpWord.Controls.Add(this.lblWordInstalled);
             this.gpWord.Controls.Add(this.chkbWordInstalled);
             this.gpWord.Enabled = false;
             this.gpWord.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -160,7 +160,7 @@ namespace NameThatFile
         private System.Windows.Forms.CheckBox chkbAcrobatInstalled;
         private System.Windows.Forms.CheckBox chkbWordInstalled;
         private System.Windows.Forms.Label lblAcrobatInstalled;
-        private System.Windows.Forms.Label lblWoerdInstalled;
+        private System.Windows.Forms.Label lblWordInstalled;
         private System.Windows.Forms.GroupBox gbPDF;
         private System.Windows.Forms.GroupBox gpWord;
     }
