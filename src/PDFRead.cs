@@ -728,9 +728,9 @@ namespace NameThatFile
             // The trailing digit of the control name picks the panel, e.g. "btnAlphaPanel3" gives
             // 3. A non-digit last character gives -1, which matches no panel and so hides all
             // four.
-            int intToAPIndex = (int)Char.GetNumericValue(btnName[btnName.Length - 1]);   //ASSUMES single digit no!!!!
+            int panelNo = (int)Char.GetNumericValue(btnName[btnName.Length - 1]);   //ASSUMES single digit no!!!!
 
-            mAPExecute(intToAPIndex);
+            ShowOnlyAlphaPanel(panelNo);
         }
 
 
@@ -759,11 +759,11 @@ namespace NameThatFile
         public void closeAlphaPanels()   //make it public so form can call it to move off panels
         {
             // 6 is outside 1 to 4, so every panel is hidden and none is brought forward.
-            mAPExecute(6);   // To stop panels moving off screen!
+            ShowOnlyAlphaPanel(6);   // To stop panels moving off screen!
         }
 
 
-        public void mAPExecute(int focusNo)
+        public void ShowOnlyAlphaPanel(int focusNo)
         {
             // focusNo is 1-based (1 to 4). Any other value leaves focused outside 0 to 3, and the
             // loop then hides every panel.
