@@ -50,19 +50,19 @@ namespace NameThatFile
         string CurrentStartSourceFolder = "";
         string CurrentStartDestFolder = "";
         bool cbSourceNoChange, cbDestNoChange;
-        string currentSourceFolder, currentFullPath, currentNodeTag;
+        string currentSourceFolder, currentFullPath;
         TreeNode sourceTreenodeSelected;
         bool rootNodeSelected, tvChanged, tvRebuildAfterMoveCopy;
         // While false, selecting a tree node does not fill the file list
         bool updateListview = true;
-        bool folderAccessExceptionsFound, fileAccessExceptionsFound, newSourceFileList, newSourceFolderSelected;
+        bool folderAccessExceptionsFound, newSourceFileList, newSourceFolderSelected;
         List<SourceDirFileParts> sdfp = new List<SourceDirFileParts>();
         int SourceDirectoryCount;
         List<string> currentSourceFiles = new List<string>();
 
         int currentRow, currentIndex;
         DataGridViewRow dgRow;
-        bool fromRefresh, rootSelectedPreviewShown, selectedPreviewShown;
+        bool fromRefresh, rootSelectedPreviewShown;
         // Previews start in temp slot 1, the one that creates the temp folder
         int tempPreviewFileIndex = 1;
         bool wbPreviewImage;
@@ -1542,7 +1542,6 @@ namespace NameThatFile
 
             // The preview is blanked so a file from the previous folder is not left on show.
             wbPreview.Navigate("about:blank");
-            currentNodeTag = newSelected.Tag.ToString();
             newSourceFileList = true;
             newSourceFolderSelected = true;
             PopulateSourceListview(newSelected);
@@ -1556,13 +1555,8 @@ namespace NameThatFile
         private void bgwGetSourceListView_DoWork(object sender, DoWorkEventArgs e)
         {
 
-            // If it can't access, trap and won't add the child
-            fileAccessExceptionsFound = false;
-
             TreeNode node = (TreeNode)e.Argument;
             DirectoryInfo folder = (DirectoryInfo)node.Tag;
-
-            currentNodeTag = node.Tag.ToString();
 
             // sdfp is shared with RunWorkerCompleted, which reads it on the UI thread once this
             // method returns.
@@ -1748,7 +1742,6 @@ namespace NameThatFile
                 if (e.RowIndex == currentRow && (!fromRefresh || rootSelectedPreviewShown))
                 {
                     rootSelectedPreviewShown = false;
-                    selectedPreviewShown = false;
                     return;
                 }
                 rootSelectedPreviewShown = false;
