@@ -1633,16 +1633,6 @@ namespace NameThatFile
 
             for (int i = 0; i < sdfp.Count; i++)
             {
-                ListViewItem row = null;
-
-                row = new ListViewItem(sdfp[i].Name, 1);
-                ListViewItem.ListViewSubItem[] subItems = new ListViewItem.ListViewSubItem[]
-                {
-                                    new ListViewItem.ListViewSubItem(row, sdfp[i].Type)
-                };
-                row.SubItems.AddRange(subItems);
-
-                // below for datagridview
                 int n = dgvSourceFiles.Rows.Add();
                 dgvSourceFiles.Rows[n].Cells[0].Value = sdfp[i].Name;
                 dgvSourceFiles.Rows[n].Cells[1].Value = sdfp[i].Type;
