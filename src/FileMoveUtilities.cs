@@ -72,7 +72,7 @@ namespace NameThatFile {
             NewPatterns.Add(item5);
           }
         }
-        fileparts = NewPatterns.Select(i => i.ToString()).ToArray();
+        fileparts = NewPatterns.ToArray();
 
         exceptionsFound = false;
       }

@@ -2320,11 +2320,11 @@ namespace NameThatFile
                     {
                         width = browserWidth;
                         hToWratio = Decimal.Divide(h, w);                        
-                        height = Convert.ToInt32(Math.Floor(Convert.ToDecimal((decimal)browserWidth * hToWratio)));
+                        height = Convert.ToInt32(Math.Floor(browserWidth * hToWratio));
                         if (height > browserHeight)
                         {
                             height = browserHeight;
-                            width = Convert.ToInt32(Math.Floor(Convert.ToDecimal((decimal)browserHeight / hToWratio)));
+                            width = Convert.ToInt32(Math.Floor(browserHeight / hToWratio));
                         }
                     }
                     else
@@ -2332,11 +2332,11 @@ namespace NameThatFile
                         //first calc the ratio width to height by dividing smallest by largest
                         height = browserHeight;
                         Decimal wToHratio = Decimal.Divide(w, h);
-                        width = Convert.ToInt32(Math.Floor(Convert.ToDecimal((decimal)browserHeight * wToHratio)));
+                        width = Convert.ToInt32(Math.Floor(browserHeight * wToHratio));
                         if (width > browserWidth)
                         {
                             width = browserWidth;
-                            height = Convert.ToInt32(Math.Floor(Convert.ToDecimal((decimal)browserWidth / wToHratio)));
+                            height = Convert.ToInt32(Math.Floor(browserWidth / wToHratio));
                         }
                     }
 
