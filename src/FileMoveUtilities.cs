@@ -137,8 +137,8 @@ namespace NameThatFile {
 
       string[] parts;
 
-      bool foundDelimiter;
-      splitFilename(filename, out parts, out foundDelimiter);
+      bool exceptionsFound;
+      splitFilename(filename, out parts, out exceptionsFound);
       String subfolders = "";
       // Each of the five subfolder slots takes the filename part its index maps to; the -2
       // offset turns the scheme index (3 to 8) into the position within parts.

@@ -2036,14 +2036,14 @@ namespace NameThatFile
 
         private bool allEntriesSelected()
         {
-            TextBox[] lvct = new TextBox[] {tbEntryCat1,tbEntryCat2, tbEntryCat3, tbEntryCat4 };
+            TextBox[] tbEntries = new TextBox[] {tbEntryCat1,tbEntryCat2, tbEntryCat3, tbEntryCat4 };
 
-            TextBox[] tbct = new TextBox[] { tbCat1, tbCat2, tbCat3, tbCat4 };
+            TextBox[] tbCats = new TextBox[] { tbCat1, tbCat2, tbCat3, tbCat4 };
 
             // A category counts as missing only when it has a name but no chosen entry; unnamed
             // categories are ignored.
             for (int i = 0; i < 4; i++)
-                if (tbct[i].Text != "" && lvct[i].Text == "")
+                if (tbCats[i].Text != "" && tbEntries[i].Text == "")
                     return false;
             return true;
         }
@@ -2594,8 +2594,8 @@ namespace NameThatFile
                 return;
             }
 
-            DestinationPath form7 = new DestinationPath(newTextFilepath);
-            form7.Show();
+            DestinationPath destinationPath = new DestinationPath(newTextFilepath);
+            destinationPath.Show();
 
         }
         private void SetWidescreenSize()
