@@ -680,8 +680,6 @@ namespace NameThatFile
 
             ComboBox[] cBScat = new ComboBox[] { cbSchmCat1, cbSchmCat2, cbSchmCat3, cbSchmCat4 };
 
-            ListBox[] lbScat = new ListBox[] { lbSchmCat1, lbSchmCat2, lbSchmCat3, lbSchmCat4 };
-
             if (noChangeSchemeflag)
             {
                 return;
@@ -1370,11 +1368,7 @@ namespace NameThatFile
                 panel1.Controls[0].Dispose();
             int labelX = 20, labelY = 7;
             bool newMember = true;
-            TextBox[] tbPartPrev = new TextBox[5] { tbFilenamePart1, tbFilenamePart2, tbFilenamePart3, tbFilenamePart4, tbFilenamePart5 };
             TextBox[] tbPart = new TextBox[7] { tbFilenamePart1, tbFilenamePart2, tbFilenamePart3, tbFilenamePart4, tbFilenamePart5, tbFilenamePart6, tbFilenameYear };
-            ComboBox[] cbSFPart = new ComboBox[7] { cbFilenamePart1, cbFilenamePart2, cbFilenamePart3, cbFilenamePart4, cbFilenamePart5, cbFilenamePart6, cbFilenameYear };
-            Label[] lblNoPart = new Label[6] { lblFilenamePart1, lblFilenamePart2, lblFilenamePart3, lblFilenamePart4, lblFilenamePart5, lblFilenamePart6 };
-            CheckBox[] chkbxDelPart = new CheckBox[6] { chbDeletePart1, chbDeletePart2, chbDeletePart3, chbDeletePart4, chbDeletePart5, chbDeletePart6 };
 
             // Only the first six members get a filesort part box, and the note never gets one.
             // Later members still show in the sample but cannot be given a subfolder.
@@ -1811,8 +1805,6 @@ namespace NameThatFile
         /// </summary>
         private void PopulateSchemes(string[] schemeData)
         {
-            CheckBox[] cchkbxDatesFirst = { cbSchmDateAtStart_0, cbSchmDateBfr1_1, cbSchmDateBW1n2_2, cbSchmDateBW2n3_3, cbSchmDateBW3n4_4, cbSchmDateBW4nNote_5, cbSchmDateAftrNote_6 };
-            CheckBox[] cchkbxNosFirst = { cbSchmNoAtStart_0, cbSchmNoBfr1_1, cbSchmNoBW1n2_2, cbSchmNoBW2n3_3, cbSchmNoBW3n4_4, cbSchmNoBW4nNote_5, cbSchmNoAftrNote_6 };
             TextBox[] tbCat = new TextBox[4] { tbEntrySchmCat1, tbEntrySchmCat2, tbEntrySchmCat3, tbEntrySchmCat4 };
             ComboBox[] cbScat = new ComboBox[4] { cbSchmCat1, cbSchmCat2, cbSchmCat3, cbSchmCat4 };
             ListBox[] lbScat = new ListBox[4] { lbSchmCat1, lbSchmCat2, lbSchmCat3, lbSchmCat4 };
@@ -2058,7 +2050,6 @@ namespace NameThatFile
         private void fillSubFolderCombos()
         {
             string[] availableSubfolders = new string[6] { "Subfolder 1", "Subfolder 2", "Subfolder 3", "Subfolder 4", "Subfolder 5", "" };
-            TextBox[] tbCbxName = { tbFilenameYear, tbFilenamePart1, tbFilenamePart2, tbFilenamePart3, tbFilenamePart4, tbFilenamePart5, tbFilenamePart6 };
             ComboBox[] cbCbxName = { cbFilenameYear, cbFilenamePart1, cbFilenamePart2, cbFilenamePart3, cbFilenamePart4, cbFilenamePart5, cbFilenamePart6 };
 
             for (int i = 0; i < 7; i++)
