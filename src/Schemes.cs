@@ -1262,8 +1262,6 @@ namespace NameThatFile
         /// </summary>
         private int AddSampleFilenameEntry(string entry, int x, int y, bool isEntry, bool isPreCat)
         {
-            int labelWidth;
-
             TextBox tb1 = new TextBox();
             tb1.ReadOnly = true;
 
@@ -1286,8 +1284,7 @@ namespace NameThatFile
             }
             panel1.Controls.Add(tb1);
             tb1.BringToFront();
-            labelWidth = tbsize.Width;
-            return labelWidth;
+            return tbsize.Width;
         }
 
         /// <summary>
@@ -2068,82 +2065,37 @@ namespace NameThatFile
 
         private void cbFilenameYear_SelectedIndexChanged(object sender, EventArgs e)
         {
-            {
-                int cbFilenameIndex = 6;
-                ManageSubfolderCBs(cbFilenameIndex);
-            }
-           
+            ManageSubfolderCBs(6);
         }
 
         private void cbFilenamePart1_SelectedIndexChanged(object sender, EventArgs e)
         {
-#pragma warning disable IDE0059 // Unnecessary assignment of a value
-            int cbFilenameIndex = 0;
-#pragma warning restore IDE0059 // Unnecessary assignment of a value
-            {
-                cbFilenameIndex = 0;
-                ManageSubfolderCBs(cbFilenameIndex);
-            }
-           
+            ManageSubfolderCBs(0);
         }
 
         private void cbFilenamePart2_SelectedIndexChanged(object sender, EventArgs e)
         {
-#pragma warning disable IDE0059 // Unnecessary assignment of a value
-            int cbFilenameIndex = 1;
-#pragma warning restore IDE0059 // Unnecessary assignment of a value
-            {
-                cbFilenameIndex = 1;
-                ManageSubfolderCBs(cbFilenameIndex);
-            }
-           
+            ManageSubfolderCBs(1);
         }
 
         private void cbFilenamePart3_SelectedIndexChanged(object sender, EventArgs e)
         {
-#pragma warning disable IDE0059 // Unnecessary assignment of a value
-            int cbFilenameIndex = 2;
-#pragma warning restore IDE0059 // Unnecessary assignment of a value
-            {
-                cbFilenameIndex = 2;
-                ManageSubfolderCBs(cbFilenameIndex);
-            }
-           
+            ManageSubfolderCBs(2);
         }
         
         private void cbFilenamePart4_SelectedIndexChanged(object sender, EventArgs e)
         {
-#pragma warning disable IDE0059 // Unnecessary assignment of a value
-            int cbFilenameIndex = 3;
-#pragma warning restore IDE0059 // Unnecessary assignment of a value
-            {
-                cbFilenameIndex = 3;
-                ManageSubfolderCBs(cbFilenameIndex);
-            }
-           
+            ManageSubfolderCBs(3);
         }
         
         private void cbFilenamePart5_SelectedIndexChanged(object sender, EventArgs e)
         {
-#pragma warning disable IDE0059 // Unnecessary assignment of a value
-            int cbFilenameIndex = 4;
-#pragma warning restore IDE0059 // Unnecessary assignment of a value
-            {
-                cbFilenameIndex = 4;
-                ManageSubfolderCBs(cbFilenameIndex);
-            }
-           
+            ManageSubfolderCBs(4);
         }
         
         private void cbFilenamePart6_SelectedIndexChanged(object sender, EventArgs e)
         {
-#pragma warning disable IDE0059 // Unnecessary assignment of a value
-            int cbFilenameIndex = 5;
-#pragma warning restore IDE0059 // Unnecessary assignment of a value
-            {
-                cbFilenameIndex = 5;
-                ManageSubfolderCBs(cbFilenameIndex);
-            }
+            ManageSubfolderCBs(5);
         }
 
         // Manages the subfolder comboboxes
