@@ -664,7 +664,7 @@ namespace NameThatFile
             }
             else
             {
-                NoProgTag = entrySelection.ToString();
+                NoProgTag = entrySelection;
             }
             
             return NoProgTag;
