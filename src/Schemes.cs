@@ -994,7 +994,7 @@ namespace NameThatFile
             tbCat.Add(tbEntrySchmCat3);
             tbCat.Add(tbEntrySchmCat4);
             List<string> currentCatEntries = new List<string>();
-            bool categoryChosen = false;
+            bool hasProgressions = false;
             lbScat[catPanelNo - 1].Items.Clear();
             tbCat[catPanelNo - 1].Text = "";
 
@@ -1019,11 +1019,11 @@ namespace NameThatFile
             }
             if (progressions == 0)
             {
-                categoryChosen = false;
+                hasProgressions = false;
             }
             else
             {
-                categoryChosen = true;
+                hasProgressions = true;
             }
             // Sort these entries in ascending order
             currentCatEntries.Sort(new NaturalSortComparerList());
@@ -1031,7 +1031,7 @@ namespace NameThatFile
             // Add the entries to the list component
             lbScat[catPanelNo - 1].Items.AddRange(currentCatEntries.ToArray());
 
-            _progressions = categoryChosen;
+            _progressions = hasProgressions;
 
         }
 
@@ -1218,7 +1218,7 @@ namespace NameThatFile
         /// <summary>
         /// The position must be 0 to 7.
         /// </summary>
-        private void CheckNoChkbx(int DateChckd)
+        private void CheckNoChkbx(int NoChckd)
         {
             CheckBox[] cbNochkBx = new CheckBox[8] { cbSchmNoAtStart_0, cbSchmNoBfr1_1, cbSchmNoBW1n2_2, cbSchmNoBW2n3_3, cbSchmNoBW3n4_4, cbSchmNoBW4nNote_5, cbSchmNoAftrNote_6, cbSchmNoAtEnd_7 };
             int i;
@@ -1226,8 +1226,8 @@ namespace NameThatFile
             {
                 cbNochkBx[i].Checked = false;
             }
-            cbNochkBx[DateChckd].Checked = true;
-            noChecked = DateChckd;
+            cbNochkBx[NoChckd].Checked = true;
+            noChecked = NoChckd;
         }
 
         /// <summary>
